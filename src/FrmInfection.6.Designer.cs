@@ -1,0 +1,481 @@
+namespace Medical.Resident.Infectious {
+    public partial class FrmInfection : Medical.Resident.ResidentControl.ResidentControl {
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponentPart10() {
+            this.cbCRB049.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB049.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB049.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB049.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB049.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB049.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.Class = "";
+            this.cbCRB049.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB049.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB049.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB049.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB049.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB049.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB049.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB049.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB049.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB049.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB049.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB049.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB049.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB049.Location = new System.Drawing.Point(144, 151);
+            this.cbCRB049.Name = "cbCRB049";
+            this.cbCRB049.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB049.Size = new System.Drawing.Size(65, 23);
+            this.cbCRB049.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB049.TabIndex = 82;
+            this.cbCRB049.Text = "恶性虐";
+            this.cbCRB049.CheckedChanged += new System.EventHandler(this.cbCRB049_CheckedChanged);
+            // 
+            // cbCRB050
+            // 
+            this.cbCRB050.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB050.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB050.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB050.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB050.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB050.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB050.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.Class = "";
+            this.cbCRB050.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB050.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB050.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB050.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB050.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB050.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB050.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB050.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB050.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB050.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB050.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB050.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB050.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB050.Location = new System.Drawing.Point(217, 151);
+            this.cbCRB050.Name = "cbCRB050";
+            this.cbCRB050.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB050.Size = new System.Drawing.Size(73, 23);
+            this.cbCRB050.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB050.TabIndex = 1;
+            this.cbCRB050.Text = "未分型)";
+            this.cbCRB050.CheckedChanged += new System.EventHandler(this.cbCRB050_CheckedChanged);
+            // 
+            // cbCRB042
+            // 
+            this.cbCRB042.AutoSize = true;
+            this.cbCRB042.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB042.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB042.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB042.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB042.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB042.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB042.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.Class = "";
+            this.cbCRB042.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB042.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB042.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB042.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB042.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB042.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB042.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB042.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB042.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB042.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB042.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB042.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB042.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB042.Location = new System.Drawing.Point(251, 123);
+            this.cbCRB042.Name = "cbCRB042";
+            this.cbCRB042.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB042.Size = new System.Drawing.Size(61, 19);
+            this.cbCRB042.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB042.TabIndex = 75;
+            this.cbCRB042.Text = "III期";
+            this.cbCRB042.CheckedChanged += new System.EventHandler(this.cbCRB042_CheckedChanged);
+            // 
+            // cbCRB041
+            // 
+            this.cbCRB041.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB041.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB041.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB041.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB041.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB041.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB041.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.Class = "";
+            this.cbCRB041.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB041.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB041.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB041.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB041.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB041.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB041.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB041.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB041.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB041.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB041.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB041.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB041.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB041.Location = new System.Drawing.Point(184, 122);
+            this.cbCRB041.Name = "cbCRB041";
+            this.cbCRB041.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB041.Size = new System.Drawing.Size(55, 23);
+            this.cbCRB041.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB041.TabIndex = 74;
+            this.cbCRB041.Text = "II期";
+            this.cbCRB041.CheckedChanged += new System.EventHandler(this.cbCRB041_CheckedChanged);
+            // 
+            // cbCRB048
+            // 
+            this.cbCRB048.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB048.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB048.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB048.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB048.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB048.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB048.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.Class = "";
+            this.cbCRB048.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB048.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB048.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB048.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB048.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB048.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB048.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB048.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB048.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB048.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB048.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB048.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB048.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB048.Location = new System.Drawing.Point(78, 151);
+            this.cbCRB048.Name = "cbCRB048";
+            this.cbCRB048.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB048.Size = new System.Drawing.Size(65, 23);
+            this.cbCRB048.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB048.TabIndex = 81;
+            this.cbCRB048.Text = "间日虐";
+            this.cbCRB048.CheckedChanged += new System.EventHandler(this.cbCRB048_CheckedChanged);
+            // 
+            // cbCRB040
+            // 
+            this.cbCRB040.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB040.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB040.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB040.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB040.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB040.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB040.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.Class = "";
+            this.cbCRB040.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB040.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB040.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB040.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB040.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB040.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB040.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB040.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB040.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB040.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB040.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB040.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB040.Location = new System.Drawing.Point(126, 122);
+            this.cbCRB040.Name = "cbCRB040";
+            this.cbCRB040.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB040.Size = new System.Drawing.Size(46, 23);
+            this.cbCRB040.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB040.TabIndex = 79;
+            this.cbCRB040.Text = "I期";
+            this.cbCRB040.CheckedChanged += new System.EventHandler(this.cbCRB040_CheckedChanged);
+            // 
+            // cbCRB039
+            // 
+            this.cbCRB039.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB039.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB039.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB039.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB039.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB039.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB039.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.Class = "";
+            this.cbCRB039.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB039.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB039.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB039.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB039.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB039.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB039.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB039.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB039.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB039.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB039.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB039.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB039.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB039.Location = new System.Drawing.Point(22, 122);
+            this.cbCRB039.Name = "cbCRB039";
+            this.cbCRB039.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB039.Size = new System.Drawing.Size(100, 23);
+            this.cbCRB039.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB039.TabIndex = 78;
+            this.cbCRB039.Text = "淋病、梅毒(";
+            this.cbCRB039.CheckedChanged += new System.EventHandler(this.cbCRB039_CheckedChanged);
+            // 
+            // cbCRB046
+            // 
+            this.cbCRB046.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB046.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB046.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB046.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB046.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB046.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB046.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.Class = "";
+            this.cbCRB046.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB046.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB046.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB046.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB046.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB046.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB046.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB046.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB046.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB046.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB046.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB046.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB046.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB046.Location = new System.Drawing.Point(555, 122);
+            this.cbCRB046.Name = "cbCRB046";
+            this.cbCRB046.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB046.Size = new System.Drawing.Size(100, 23);
+            this.cbCRB046.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB046.TabIndex = 85;
+            this.cbCRB046.Text = "血吸虫病";
+            // 
+            // cbCRB047
+            // 
+            this.cbCRB047.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB047.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB047.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB047.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB047.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB047.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB047.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.Class = "";
+            this.cbCRB047.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB047.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB047.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB047.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB047.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB047.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB047.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB047.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB047.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB047.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB047.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB047.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB047.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB047.Location = new System.Drawing.Point(22, 151);
+            this.cbCRB047.Name = "cbCRB047";
+            this.cbCRB047.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB047.Size = new System.Drawing.Size(58, 23);
+            this.cbCRB047.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB047.TabIndex = 80;
+            this.cbCRB047.Text = "疟疾(";
+            this.cbCRB047.CheckedChanged += new System.EventHandler(this.cbCRB047_CheckedChanged);
+            // 
+            // cbCRB038
+            // 
+            this.cbCRB038.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB038.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB038.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB038.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB038.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB038.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB038.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.Class = "";
+            this.cbCRB038.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB038.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB038.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB038.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB038.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB038.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB038.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB038.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB038.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB038.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB038.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB038.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB038.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB038.Location = new System.Drawing.Point(670, 95);
+            this.cbCRB038.Name = "cbCRB038";
+            this.cbCRB038.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB038.Size = new System.Drawing.Size(98, 23);
+            this.cbCRB038.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB038.TabIndex = 94;
+            this.cbCRB038.Text = "布鲁氏菌病";
+            // 
+            // cbCRB045
+            // 
+            this.cbCRB045.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB045.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB045.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB045.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB045.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB045.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB045.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.Class = "";
+            this.cbCRB045.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB045.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB045.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB045.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB045.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB045.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB045.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB045.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB045.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB045.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB045.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB045.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB045.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB045.Location = new System.Drawing.Point(453, 122);
+            this.cbCRB045.Name = "cbCRB045";
+            this.cbCRB045.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.cbCRB045.Size = new System.Drawing.Size(111, 23);
+            this.cbCRB045.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB045.TabIndex = 84;
+            this.cbCRB045.Text = "钩端螺旋体病";
+            // 
+            // cbCRB018
+            // 
+            this.cbCRB018.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB018.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB018.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB018.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB018.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB018.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB018.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB018.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB018.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+        }
+
+        #endregion
+    }
+}

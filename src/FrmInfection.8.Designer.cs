@@ -1,0 +1,511 @@
+namespace Medical.Resident.Infectious
+{
+    partial class FrmInfection
+    {
+        #region 自动生成代码
+        private void InitializeComponentPart14()
+        {
+            // 
+            // cbCRB001
+            // 
+            this.cbCRB001.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB001.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB001.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB001.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB001.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB001.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB001.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.Class = "";
+            this.cbCRB001.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB001.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB001.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB001.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB001.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB001.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB001.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB001.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB001.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB001.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB001.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB001.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB001.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB001.Location = new System.Drawing.Point(21, 13);
+            this.cbCRB001.Name = "cbCRB001";
+            this.cbCRB001.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB001.Size = new System.Drawing.Size(66, 23);
+            this.cbCRB001.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB001.TabIndex = 0;
+            this.cbCRB001.Text = "鼠疫";
+            // 
+            // labelX8
+            // 
+            this.labelX8.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX8.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX8.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX8.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX8.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX8.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX8.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.Class = "";
+            this.labelX8.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX8.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX8.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX8.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX8.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX8.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX8.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX8.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.labelX8.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX8.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX8.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX8.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX8.Location = new System.Drawing.Point(10, 575);
+            this.labelX8.Name = "labelX8";
+            this.labelX8.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX8.Size = new System.Drawing.Size(192, 23);
+            this.labelX8.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX8.TabIndex = 5;
+            this.labelX8.Text = "其它法定管理以及重点监测传染病";
+            this.labelX8.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX8.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX8.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.cbCRB061);
+            this.groupBox4.Controls.Add(this.cbCRB052);
+            this.groupBox4.Controls.Add(this.cbCRB051);
+            this.groupBox4.Controls.Add(this.cbCRB059);
+            this.groupBox4.Controls.Add(this.cbCRB058);
+            this.groupBox4.Controls.Add(this.cbCRB060);
+            this.groupBox4.Controls.Add(this.cbCRB057);
+            this.groupBox4.Controls.Add(this.cbCRB054);
+            this.groupBox4.Controls.Add(this.cbCRB056);
+            this.groupBox4.Controls.Add(this.cbCRB053);
+            this.groupBox4.Controls.Add(this.cbCRB055);
+            this.groupBox4.Location = new System.Drawing.Point(7, 502);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(797, 65);
+            this.groupBox4.TabIndex = 4;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "丙类传染病";
+            // 
+            // cbCRB061
+            // 
+            this.cbCRB061.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB061.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB061.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB061.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB061.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB061.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB061.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.Class = "";
+            this.cbCRB061.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB061.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB061.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB061.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB061.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB061.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB061.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB061.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB061.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB061.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB061.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB061.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB061.Location = new System.Drawing.Point(687, 37);
+            this.cbCRB061.Name = "cbCRB061";
+            this.cbCRB061.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB061.Size = new System.Drawing.Size(100, 23);
+            this.cbCRB061.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB061.TabIndex = 2;
+            this.cbCRB061.Text = "手足口病";
+            // 
+            // cbCRB052
+            // 
+            this.cbCRB052.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB052.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB052.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB052.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB052.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB052.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB052.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.Class = "";
+            this.cbCRB052.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB052.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB052.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB052.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB052.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB052.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB052.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB052.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB052.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB052.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB052.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB052.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB052.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB052.Location = new System.Drawing.Point(131, 14);
+            this.cbCRB052.Name = "cbCRB052";
+            this.cbCRB052.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB052.Size = new System.Drawing.Size(109, 23);
+            this.cbCRB052.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB052.TabIndex = 1;
+            this.cbCRB052.Text = "流行性腮腺炎";
+            // 
+            // cbCRB051
+            // 
+            this.cbCRB051.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB051.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB051.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB051.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB051.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB051.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB051.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.Class = "";
+            this.cbCRB051.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB051.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB051.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB051.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB051.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB051.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB051.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB051.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB051.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB051.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB051.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB051.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB051.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB051.Location = new System.Drawing.Point(22, 15);
+            this.cbCRB051.Name = "cbCRB051";
+            this.cbCRB051.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB051.Size = new System.Drawing.Size(100, 23);
+            this.cbCRB051.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB051.TabIndex = 1;
+            this.cbCRB051.Text = "流行性感冒";
+            // 
+            // cbCRB059
+            // 
+            this.cbCRB059.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB059.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB059.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB059.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB059.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB059.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB059.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.Class = "";
+            this.cbCRB059.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB059.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB059.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB059.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB059.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB059.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB059.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB059.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB059.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB059.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB059.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB059.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB059.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB059.Location = new System.Drawing.Point(241, 37);
+            this.cbCRB059.Name = "cbCRB059";
+            this.cbCRB059.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB059.Size = new System.Drawing.Size(70, 23);
+            this.cbCRB059.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB059.TabIndex = 1;
+            this.cbCRB059.Text = "丝虫病";
+            // 
+            // cbCRB058
+            // 
+            this.cbCRB058.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB058.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB058.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB058.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB058.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB058.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB058.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.Class = "";
+            this.cbCRB058.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB058.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB058.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB058.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB058.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB058.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB058.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB058.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB058.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB058.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB058.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB058.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB058.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB058.Location = new System.Drawing.Point(131, 37);
+            this.cbCRB058.Name = "cbCRB058";
+            this.cbCRB058.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB058.Size = new System.Drawing.Size(70, 23);
+            this.cbCRB058.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB058.TabIndex = 1;
+            this.cbCRB058.Text = "包虫病";
+            // 
+            // cbCRB060
+            // 
+            this.cbCRB060.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB060.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB060.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB060.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB060.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB060.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB060.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.Class = "";
+            this.cbCRB060.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB060.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB060.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB060.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB060.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB060.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB060.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB060.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB060.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB060.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB060.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB060.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB060.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB060.Location = new System.Drawing.Point(316, 37);
+            this.cbCRB060.Name = "cbCRB060";
+            this.cbCRB060.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB060.Size = new System.Drawing.Size(392, 23);
+            this.cbCRB060.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB060.TabIndex = 1;
+            this.cbCRB060.Text = "除霍乱、细菌性和阿米巴性痢疾、伤寒和副伤害意外的感染性腹泻病";
+            // 
+            // cbCRB057
+            // 
+            this.cbCRB057.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB057.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB057.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB057.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB057.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB057.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB057.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.Class = "";
+            this.cbCRB057.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB057.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB057.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB057.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB057.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB057.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB057.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB057.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB057.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB057.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB057.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB057.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB057.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB057.Location = new System.Drawing.Point(21, 38);
+            this.cbCRB057.Name = "cbCRB057";
+            this.cbCRB057.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB057.Size = new System.Drawing.Size(76, 23);
+            this.cbCRB057.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB057.TabIndex = 1;
+            this.cbCRB057.Text = "黑热病";
+            // 
+            // cbCRB054
+            // 
+            this.cbCRB054.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB054.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB054.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB054.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB054.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB054.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB054.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.Class = "";
+            this.cbCRB054.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB054.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB054.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB054.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB054.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB054.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB054.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB054.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB054.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB054.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB054.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB054.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB054.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB054.Location = new System.Drawing.Point(316, 14);
+            this.cbCRB054.Name = "cbCRB054";
+            this.cbCRB054.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB054.Size = new System.Drawing.Size(137, 23);
+            this.cbCRB054.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB054.TabIndex = 1;
+            this.cbCRB054.Text = "急性出血性结膜炎";
+            // 
+            // cbCRB056
+            // 
+            this.cbCRB056.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB056.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB056.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB056.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB056.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB056.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB056.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.Class = "";
+            this.cbCRB056.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB056.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB056.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB056.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB056.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB056.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB056.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB056.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB056.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB056.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB056.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB056.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB056.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB056.Location = new System.Drawing.Point(529, 14);
+            this.cbCRB056.Name = "cbCRB056";
+            this.cbCRB056.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB056.Size = new System.Drawing.Size(179, 23);
+            this.cbCRB056.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB056.TabIndex = 1;
+            this.cbCRB056.Text = "流行性和地方性斑疹伤寒";
+            // 
+            // cbCRB053
+            // 
+            this.cbCRB053.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB053.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB053.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB053.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB053.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB053.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB053.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.Class = "";
+            this.cbCRB053.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB053.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB053.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB053.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB053.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB053.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB053.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+            this.cbCRB053.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB053.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.Custom;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,464 @@
+namespace Medical.Resident.Infectious
+{
+    public partial class FrmJbBlJc
+    {
+        private void InitializeComponentPart37()
+        {
+            chbycsyzz68.Name = "chbycsyzz68";
+            chbycsyzz68.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            chbycsyzz68.Size = new System.Drawing.Size(100, 23);
+            chbycsyzz68.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            chbycsyzz68.TabIndex = 225;
+            chbycsyzz68.Text = "瞳孔异常";
+            // 
+            // chbycsyzz67
+            // 
+            this.chbycsyzz67.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz67.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz67.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz67.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz67.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz67.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz67.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.Class = "";
+            this.chbycsyzz67.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz67.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz67.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz67.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz67.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz67.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz67.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz67.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz67.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz67.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz67.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz67.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz67.Location = new System.Drawing.Point(135, 82);
+            this.chbycsyzz67.Name = "chbycsyzz67";
+            this.chbycsyzz67.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz67.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz67.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz67.TabIndex = 223;
+            this.chbycsyzz67.Text = "末梢感觉障碍";
+            // 
+            // chbycsyzz66
+            // 
+            this.chbycsyzz66.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz66.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz66.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz66.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz66.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz66.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz66.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.Class = "";
+            this.chbycsyzz66.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz66.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz66.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz66.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz66.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz66.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz66.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz66.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz66.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz66.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz66.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz66.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz66.Location = new System.Drawing.Point(135, 62);
+            this.chbycsyzz66.Name = "chbycsyzz66";
+            this.chbycsyzz66.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz66.Size = new System.Drawing.Size(112, 23);
+            this.chbycsyzz66.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz66.TabIndex = 222;
+            this.chbycsyzz66.Text = "肢体麻木";
+            // 
+            // chbycsyzz65
+            // 
+            this.chbycsyzz65.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz65.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz65.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz65.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz65.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz65.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz65.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.Class = "";
+            this.chbycsyzz65.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz65.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz65.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz65.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz65.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz65.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz65.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz65.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz65.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz65.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz65.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz65.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz65.Location = new System.Drawing.Point(135, 42);
+            this.chbycsyzz65.Name = "chbycsyzz65";
+            this.chbycsyzz65.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz65.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz65.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz65.TabIndex = 221;
+            this.chbycsyzz65.Text = "眼睑下垂";
+            // 
+            // chbycsyzz64
+            // 
+            this.chbycsyzz64.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz64.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz64.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz64.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz64.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz64.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz64.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.Class = "";
+            this.chbycsyzz64.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz64.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz64.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz64.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz64.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz64.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz64.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz64.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz64.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz64.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz64.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz64.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz64.Location = new System.Drawing.Point(135, 21);
+            this.chbycsyzz64.Name = "chbycsyzz64";
+            this.chbycsyzz64.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz64.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz64.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz64.TabIndex = 220;
+            this.chbycsyzz64.Text = "晕眩";
+            // 
+            // chbycsyzz63
+            // 
+            this.chbycsyzz63.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz63.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz63.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz63.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz63.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz63.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz63.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.Class = "";
+            this.chbycsyzz63.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz63.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz63.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz63.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz63.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz63.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz63.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz63.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz63.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz63.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz63.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz63.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz63.Location = new System.Drawing.Point(10, 218);
+            this.chbycsyzz63.Name = "chbycsyzz63";
+            this.chbycsyzz63.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz63.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz63.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz63.TabIndex = 219;
+            this.chbycsyzz63.Text = "视力模糊";
+            // 
+            // chbycsyzz62
+            // 
+            this.chbycsyzz62.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz62.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz62.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz62.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz62.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz62.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz62.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.Class = "";
+            this.chbycsyzz62.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz62.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz62.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz62.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz62.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz62.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz62.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz62.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz62.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz62.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz62.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz62.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz62.Location = new System.Drawing.Point(10, 200);
+            this.chbycsyzz62.Name = "chbycsyzz62";
+            this.chbycsyzz62.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz62.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz62.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz62.TabIndex = 198;
+            this.chbycsyzz62.Text = "复视";
+            // 
+            // chbycsyzz61
+            // 
+            this.chbycsyzz61.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz61.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz61.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz61.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz61.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz61.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz61.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.Class = "";
+            this.chbycsyzz61.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz61.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz61.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz61.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz61.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz61.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz61.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz61.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz61.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz61.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz61.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz61.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz61.Location = new System.Drawing.Point(10, 180);
+            this.chbycsyzz61.Name = "chbycsyzz61";
+            this.chbycsyzz61.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz61.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz61.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz61.TabIndex = 197;
+            this.chbycsyzz61.Text = "精神失常";
+            // 
+            // chbycsyzz60
+            // 
+            this.chbycsyzz60.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz60.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz60.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz60.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz60.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz60.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz60.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.Class = "";
+            this.chbycsyzz60.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz60.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz60.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz60.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz60.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz60.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz60.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz60.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz60.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz60.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz60.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz60.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz60.Location = new System.Drawing.Point(10, 160);
+            this.chbycsyzz60.Name = "chbycsyzz60";
+            this.chbycsyzz60.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz60.Size = new System.Drawing.Size(112, 23);
+            this.chbycsyzz60.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz60.TabIndex = 196;
+            this.chbycsyzz60.Text = "感觉异常";
+            // 
+            // chbycsyzz59
+            // 
+            this.chbycsyzz59.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz59.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz59.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz59.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz59.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz59.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz59.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.Class = "";
+            this.chbycsyzz59.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz59.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz59.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz59.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz59.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz59.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz59.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz59.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz59.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz59.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz59.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz59.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz59.Location = new System.Drawing.Point(10, 140);
+            this.chbycsyzz59.Name = "chbycsyzz59";
+            this.chbycsyzz59.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz59.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz59.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz59.TabIndex = 195;
+            this.chbycsyzz59.Text = "吞咽困难";
+            // 
+            // chbycsyzz58
+            // 
+            this.chbycsyzz58.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz58.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz58.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz58.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz58.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz58.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz58.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.Class = "";
+            this.chbycsyzz58.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz58.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz58.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz58.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz58.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz58.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz58.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz58.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz58.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz58.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz58.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz58.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz58.Location = new System.Drawing.Point(10, 120);
+            this.chbycsyzz58.Name = "chbycsyzz58";
+            this.chbycsyzz58.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz58.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz58.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz58.TabIndex = 194;
+            this.chbycsyzz58.Text = "言语困难";
+            // 
+            // chbycsyzz57
+            // 
+            this.chbycsyzz57.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz57.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz57.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz57.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz57.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz57.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz57.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.Class = "";
+            this.chbycsyzz57.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chbycsyzz57.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz57.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz57.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz57.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.chbycsyzz57.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.chbycsyzz57.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.chbycsyzz57.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz57.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.chbycsyzz57.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.chbycsyzz57.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.chbycsyzz57.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.chbycsyzz57.Location = new System.Drawing.Point(10, 102);
+            this.chbycsyzz57.Name = "chbycsyzz57";
+            this.chbycsyzz57.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.chbycsyzz57.Size = new System.Drawing.Size(100, 23);
+            this.chbycsyzz57.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
+            this.chbycsyzz57.TabIndex = 193;
+            this.chbycsyzz57.Text = "瘫痪";
+            // 
+            // chbycsyzz56
+            // 
+            this.chbycsyzz56.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz56.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.chbycsyzz56.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.chbycsyzz56.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.chbycsyzz56.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.chbycsyzz56.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+        }
+    }
+}

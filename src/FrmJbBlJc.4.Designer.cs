@@ -1,0 +1,468 @@
+using DevComponents.DotNetBar;
+
+namespace Medical.Resident.Infectious
+{
+    public partial class FrmJbBlJc 
+    {
+        private void InitializeComponentPart5()
+        {
+            // chksyzd37
+            // 
+            chksyzd37.BackgroundStyle.BorderBottomColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderColor2SchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderColorLight2SchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderColorLightSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd37.BackgroundStyle.BorderLeftColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd37.BackgroundStyle.BorderRightColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd37.BackgroundStyle.BorderTopColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.Class="";
+            chksyzd37.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd37.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd37.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd37.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd37.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd37.BackgroundStyle.TextAlignment=DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd37.BackgroundStyle.TextColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.TextLineAlignment=DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd37.BackgroundStyle.TextShadowColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd37.BackgroundStyle.TextTrimming= DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd37.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd37.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd37.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            chksyzd37.Location = new System.Drawing.Point(374, 368);
+            chksyzd37.Name = "chksyzd37";
+            chksyzd37.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd37.Size = new System.Drawing.Size(156, 23);
+            chksyzd37.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd37.TabIndex = 764;
+            chksyzd37.Text = "其他有毒动植物中毒";
+            // 
+            // chksyzd39
+            // 
+            chksyzd39.BackgroundStyle.BackColor2SchemePart = ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BackColorGradientType= DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd39.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BackgroundImagePosition= DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd39.BackgroundStyle.BorderBottom=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd39.BackgroundStyle.BorderBottomColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderColor2SchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderColorLight2SchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderColorLightSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd39.BackgroundStyle.BorderLeftColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd39.BackgroundStyle.BorderRightColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd39.BackgroundStyle.BorderTopColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.Class="";
+            chksyzd39.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd39.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd39.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd39.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd39.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd39.BackgroundStyle.TextAlignment= DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd39.BackgroundStyle.TextColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.TextLineAlignment= DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd39.BackgroundStyle.TextShadowColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd39.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd39.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd39.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd39.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            chksyzd39.Location = new System.Drawing.Point(219, 402);
+            chksyzd39.Name = "chksyzd39";
+            chksyzd39.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd39.Size = new System.Drawing.Size(103, 23);
+            chksyzd39.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd39.TabIndex = 764;
+            chksyzd39.Text = "霉变甘蔗中毒";
+            // 
+            // chksyzd31
+            // 
+            chksyzd31.BackgroundStyle.BackColor2SchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BackColorGradientType= DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd31.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BackgroundImagePosition= DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd31.BackgroundStyle.BorderBottom=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd31.BackgroundStyle.BorderBottomColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderColor2SchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderColorLight2SchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderColorLightSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd31.BackgroundStyle.BorderLeftColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd31.BackgroundStyle.BorderRightColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd31.BackgroundStyle.BorderTopColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.Class="";
+            chksyzd31.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd31.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd31.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd31.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd31.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd31.BackgroundStyle.TextAlignment= DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd31.BackgroundStyle.TextColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.TextLineAlignment= DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd31.BackgroundStyle.TextShadowColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd31.BackgroundStyle.TextTrimming= DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd31.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd31.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd31.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            chksyzd31.Location = new System.Drawing.Point(220, 337);
+            chksyzd31.Name = "chksyzd31";
+            chksyzd31.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd31.Size = new System.Drawing.Size(118, 23);
+            chksyzd31.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd31.TabIndex = 764;
+            chksyzd31.Text = "桐油中毒";
+            // 
+            // chksyzd20
+            // 
+            chksyzd20.BackgroundStyle.BackColor2SchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BackColorGradientType= DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd20.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd20.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd20.BackgroundStyle.BorderBottomColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderColorLight2SchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd20.BackgroundStyle.BorderLeftColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd20.BackgroundStyle.BorderRightColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd20.BackgroundStyle.BorderTopColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.Class="";
+            chksyzd20.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd20.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd20.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd20.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd20.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd20.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd20.BackgroundStyle.TextColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.TextLineAlignment= DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd20.BackgroundStyle.TextShadowColorSchemePart=((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd20.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd20.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd20.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd20.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            chksyzd20.Location = new System.Drawing.Point(315, 196);
+            chksyzd20.Name = "chksyzd20";
+            chksyzd20.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd20.Size = new System.Drawing.Size(161, 23);
+            chksyzd20.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd20.TabIndex = 764;
+            chksyzd20.Text = "华氏睾吸虫病(肝吸虫病)";
+            // 
+            // chksyzd07
+            // 
+            chksyzd07.BackgroundStyle.BackColor2SchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BackColorGradientType= DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd07.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd07.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd07.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderColorLightSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd07.BackgroundStyle.BorderLeftColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd07.BackgroundStyle.BorderRightColorSchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd07.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.Class="";
+            chksyzd07.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd07.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd07.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd07.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd07.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd07.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd07.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd07.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd07.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd07.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd07.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd07.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd07.Location = new System.Drawing.Point(646, 67);
+            chksyzd07.Name = "chksyzd07";
+            chksyzd07.RenderMode =DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd07.Size = new System.Drawing.Size(111, 23);
+            chksyzd07.Style =DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd07.TabIndex = 764;
+            chksyzd07.Text = "副溶血性弧菌病";
+            // 
+            // chksyzd11
+            // 
+            chksyzd11.BackgroundStyle.BackColor2SchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BackColorGradientType= DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd11.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd11.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd11.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd11.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd11.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd11.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.Class="";
+            chksyzd11.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd11.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd11.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd11.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd11.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd11.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd11.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd11.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd11.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd11.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd11.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd11.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd11.Location = new System.Drawing.Point(477, 102);
+            chksyzd11.Name = "chksyzd11";
+            chksyzd11.RenderMode=DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd11.Size = new System.Drawing.Size(179, 23);
+            chksyzd11.Style=DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd11.TabIndex = 762;
+            chksyzd11.Text = "单核细胞增生李斯特氏菌病";
+            // 
+            // chksyzd40
+            // 
+            chksyzd40.BackgroundStyle.BackColor2SchemePart= ((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BackColorGradientType= DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd40.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd40.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd40.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd40.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd40.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd40.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.Class="";
+            chksyzd40.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd40.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd40.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd40.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd40.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd40.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd40.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd40.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd40.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd40.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd40.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd40.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd40.Location = new System.Drawing.Point(335, 400);
+            chksyzd40.Name = "chksyzd40";
+            chksyzd40.RenderMode =DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd40.Size = new System.Drawing.Size(160, 23);
+            chksyzd40.Style =DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd40.TabIndex = 762;
+            chksyzd40.Text = "脱氧雪腐镰刀菌烯醇中毒";
+            // 
+            // chksyzd32
+            // 
+            chksyzd32.BackgroundStyle.BackColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BackColorGradientType =DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd32.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd32.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd32.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd32.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd32.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd32.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.Class="";
+            chksyzd32.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd32.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd32.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd32.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd32.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd32.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd32.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd32.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd32.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd32.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd32.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd32.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd32.Location = new System.Drawing.Point(334, 339);
+            chksyzd32.Name = "chksyzd32";
+            chksyzd32.RenderMode =DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd32.Size = new System.Drawing.Size(116, 23);
+            chksyzd32.Style =DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd32.TabIndex = 762;
+            chksyzd32.Text = "发芽马铃薯中毒";
+            // 
+            // chksyzd19
+            // 
+            chksyzd19.BackgroundStyle.BackColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BackColorGradientType =DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd19.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd19.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd19.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd19.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd19.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd19.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.Class="";
+            chksyzd19.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd19.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd19.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd19.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd19.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd19.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd19.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd19.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd19.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd19.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd19.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd19.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd19.Location = new System.Drawing.Point(222, 197);
+            chksyzd19.Name = "chksyzd19";
+            chksyzd19.RenderMode =DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd19.Size = new System.Drawing.Size(165, 23);
+            chksyzd19.Style =DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd19.TabIndex = 762;
+            chksyzd19.Text = "旋毛虫病";
+            // 
+            // chksyzd06
+            // 
+            chksyzd06.BackgroundStyle.BackColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BackColorGradientType =DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd06.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd06.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd06.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd06.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd06.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd06.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.Class="";
+            chksyzd06.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd06.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd06.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd06.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd06.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd06.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd06.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd06.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd06.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd06.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd06.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd06.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd06.Location = new System.Drawing.Point(476, 67);
+            chksyzd06.Name = "chksyzd06";
+            chksyzd06.RenderMode =DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd06.Size = new System.Drawing.Size(165, 23);
+            chksyzd06.Style =DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd06.TabIndex = 762;
+            chksyzd06.Text = "葡萄球菌肠毒素中毒";
+            // 
+            // chksyzd15
+            // 
+            chksyzd15.BackgroundStyle.BackColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BackColorGradientType =DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd15.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd15.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd15.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd15.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd15.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd15.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.Class="";
+            chksyzd15.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd15.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd15.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd15.BackgroundStyle.CornerTypeTopLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd15.BackgroundStyle.CornerTypeTopRight=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd15.BackgroundStyle.TextAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chksyzd15.BackgroundStyle.TextColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.TextLineAlignment =DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chksyzd15.BackgroundStyle.TextShadowColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd15.BackgroundStyle.TextTrimming =DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chksyzd15.CheckBoxPosition =DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chksyzd15.CheckBoxStyle =DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chksyzd15.CheckState =System.Windows.Forms.CheckState.Unchecked;
+            chksyzd15.Location = new System.Drawing.Point(371, 135);
+            chksyzd15.Name = "chksyzd15";
+            chksyzd15.RenderMode =DevComponents.DotNetBar.eRenderMode.Instance;
+            chksyzd15.Size = new System.Drawing.Size(111, 23);
+            chksyzd15.Style =DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chksyzd15.TabIndex = 761;
+            chksyzd15.Text = "其他细菌性感染";
+            // 
+            // chksyzd10
+            // 
+            chksyzd10.BackgroundStyle.BackColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BackColorGradientType =DevComponents.DotNetBar.eGradientType.Linear;
+            chksyzd10.BackgroundStyle.BackColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chksyzd10.BackgroundStyle.BorderBottom =DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd10.BackgroundStyle.BorderBottomColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderColor2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderColorLight2SchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderColorLightSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderLeft=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd10.BackgroundStyle.BorderLeftColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderRight=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd10.BackgroundStyle.BorderRightColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.BorderTop=DevComponents.DotNetBar.eStyleBorderType.None;
+            chksyzd10.BackgroundStyle.BorderTopColorSchemePart =((DevComponents.DotNetBar.eColorSchemePart)(58));
+            chksyzd10.BackgroundStyle.Class="";
+            chksyzd10.BackgroundStyle.CornerType=DevComponents.DotNetBar.eCornerType.Square;
+            chksyzd10.BackgroundStyle.CornerTypeBottomLeft=DevComponents.DotNetBar.eCornerType.Inherit;
+            chksyzd10.BackgroundStyle.CornerTypeBottomRight=DevComponents.DotNetBar.eCornerType.Inherit;
+        }
+    }
+}

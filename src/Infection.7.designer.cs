@@ -1,0 +1,517 @@
+using DevComponents.DotNetBar.Controls;
+namespace Medical.Resident.Infectious
+{
+    partial class Infection
+    {
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponentPart11()
+        {
+            this.labelX57.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX57.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX57.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX57.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX57.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX57.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX57.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.Class = "";
+            this.labelX57.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX57.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX57.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX57.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX57.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX57.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX57.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX57.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX57.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX57.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX57.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX57.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX57.Location = new System.Drawing.Point(5, 149);
+            this.labelX57.Name = "labelX57";
+            this.labelX57.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX57.Size = new System.Drawing.Size(66, 17);
+            this.labelX57.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX57.TabIndex = 1;
+            this.labelX57.Text = "病人属于：";
+            this.labelX57.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX57.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX57.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX58
+            // 
+            this.labelX58.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX58.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX58.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX58.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX58.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX58.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX58.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.Class = "";
+            this.labelX58.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX58.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX58.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX58.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX58.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX58.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX58.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX58.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX58.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX58.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX58.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX58.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX58.Location = new System.Drawing.Point(619, 98);
+            this.labelX58.Name = "labelX58";
+            this.labelX58.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX58.Size = new System.Drawing.Size(67, 17);
+            this.labelX58.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX58.TabIndex = 1;
+            this.labelX58.Text = "人群分类：";
+            this.labelX58.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX58.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX58.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.labelX191);
+            this.groupBox3.Controls.Add(this.labelX190);
+            this.groupBox3.Controls.Add(this.cbCRB097);
+            this.groupBox3.Controls.Add(this.cbCRB096);
+            this.groupBox3.Controls.Add(this.cbCRB095);
+            this.groupBox3.Controls.Add(this.cbCRB094);
+            this.groupBox3.Controls.Add(this.cbCRB088);
+            this.groupBox3.Controls.Add(this.cbCRB098);
+            this.groupBox3.Controls.Add(this.cbCRB040);
+            this.groupBox3.Controls.Add(this.labelX60);
+            this.groupBox3.Controls.Add(this.cbCRB039);
+            this.groupBox3.Controls.Add(this.labelX61);
+            this.groupBox3.Controls.Add(this.labelX59);
+            this.groupBox3.Controls.Add(this.cbCRB029);
+            this.groupBox3.Controls.Add(this.labelX141);
+            this.groupBox3.Controls.Add(this.labelX142);
+            this.groupBox3.Controls.Add(this.labelX143);
+            this.groupBox3.Controls.Add(this.labelX144);
+            this.groupBox3.Controls.Add(this.cbCRB028);
+            this.groupBox3.Controls.Add(this.cbCRB027);
+            this.groupBox3.Controls.Add(this.cbCRB061);
+            this.groupBox3.Controls.Add(this.cbCRB049);
+            this.groupBox3.Controls.Add(this.cbCRB050);
+            this.groupBox3.Controls.Add(this.cbCRB042);
+            this.groupBox3.Controls.Add(this.cbCRB041);
+            this.groupBox3.Controls.Add(this.cbCRB048);
+            this.groupBox3.Controls.Add(this.cbCRB046);
+            this.groupBox3.Controls.Add(this.cbCRB038);
+            this.groupBox3.Controls.Add(this.cbCRB045);
+            this.groupBox3.Controls.Add(this.cbCRB037);
+            this.groupBox3.Controls.Add(this.cbCRB017);
+            this.groupBox3.Controls.Add(this.cbCRB044);
+            this.groupBox3.Controls.Add(this.cbCRB021);
+            this.groupBox3.Controls.Add(this.cbCRB036);
+            this.groupBox3.Controls.Add(this.cbCRB043);
+            this.groupBox3.Controls.Add(this.cbCRB016);
+            this.groupBox3.Controls.Add(this.cbCRB015);
+            this.groupBox3.Controls.Add(this.cbCRB035);
+            this.groupBox3.Controls.Add(this.cbCRB020);
+            this.groupBox3.Controls.Add(this.cbCRB034);
+            this.groupBox3.Controls.Add(this.cbCRB033);
+            this.groupBox3.Controls.Add(this.cbCRB019);
+            this.groupBox3.Controls.Add(this.cbCRB031);
+            this.groupBox3.Controls.Add(this.cbCRB032);
+            this.groupBox3.Controls.Add(this.cbCRB014);
+            this.groupBox3.Controls.Add(this.cbCRB023);
+            this.groupBox3.Controls.Add(this.cbCRB024);
+            this.groupBox3.Controls.Add(this.cbCRB013);
+            this.groupBox3.Controls.Add(this.cbCRB012);
+            this.groupBox3.Controls.Add(this.cbCRB011);
+            this.groupBox3.Controls.Add(this.cbCRB010);
+            this.groupBox3.Controls.Add(this.cbCRB065);
+            this.groupBox3.Controls.Add(this.cbCRB009);
+            this.groupBox3.Controls.Add(this.cbCRB008);
+            this.groupBox3.Controls.Add(this.cbCRB007);
+            this.groupBox3.Controls.Add(this.cbCRB006);
+            this.groupBox3.Controls.Add(this.cbCRB063);
+            this.groupBox3.Controls.Add(this.cbCRB004);
+            this.groupBox3.Controls.Add(this.cbCRB003);
+            this.groupBox3.Controls.Add(this.cbCRB026);
+            this.groupBox3.Controls.Add(this.cbCRB087);
+            this.groupBox3.Controls.Add(this.labelX65);
+            this.groupBox3.Location = new System.Drawing.Point(5, 314);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(868, 175);
+            this.groupBox3.TabIndex = 3;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "乙类传染病";
+            // 
+            // labelX191
+            // 
+            this.labelX191.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX191.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX191.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX191.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX191.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX191.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX191.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.Class = "";
+            this.labelX191.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX191.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX191.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX191.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX191.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX191.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX191.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX191.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX191.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX191.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX191.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX191.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX191.Location = new System.Drawing.Point(857, 147);
+            this.labelX191.Name = "labelX191";
+            this.labelX191.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX191.Size = new System.Drawing.Size(10, 23);
+            this.labelX191.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX191.TabIndex = 131;
+            this.labelX191.Text = ")";
+            this.labelX191.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX191.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX191.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX190
+            // 
+            this.labelX190.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX190.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX190.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX190.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX190.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX190.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX190.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.Class = "";
+            this.labelX190.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX190.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX190.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX190.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX190.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX190.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX190.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX190.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX190.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX190.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX190.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX190.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX190.Location = new System.Drawing.Point(526, 147);
+            this.labelX190.Name = "labelX190";
+            this.labelX190.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX190.Size = new System.Drawing.Size(10, 23);
+            this.labelX190.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX190.TabIndex = 130;
+            this.labelX190.Text = "(";
+            this.labelX190.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX190.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX190.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // cbCRB097
+            // 
+            this.cbCRB097.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB097.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB097.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB097.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB097.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB097.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB097.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.Class = "";
+            this.cbCRB097.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB097.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB097.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB097.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB097.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB097.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB097.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB097.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB097.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB097.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB097.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB097.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB097.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB097.Location = new System.Drawing.Point(744, 148);
+            this.cbCRB097.Name = "cbCRB097";
+            this.cbCRB097.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB097.Size = new System.Drawing.Size(53, 23);
+            this.cbCRB097.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB097.TabIndex = 128;
+            this.cbCRB097.Text = "重型";
+            this.cbCRB097.CheckedChanged += new System.EventHandler(this.cbCRB094_98_CheckedChanged);
+            // 
+            // cbCRB096
+            // 
+            this.cbCRB096.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB096.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB096.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB096.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB096.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB096.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB096.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.Class = "";
+            this.cbCRB096.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB096.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB096.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB096.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB096.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB096.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB096.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB096.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB096.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB096.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB096.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB096.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB096.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB096.Location = new System.Drawing.Point(692, 148);
+            this.cbCRB096.Name = "cbCRB096";
+            this.cbCRB096.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB096.Size = new System.Drawing.Size(53, 23);
+            this.cbCRB096.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB096.TabIndex = 127;
+            this.cbCRB096.Text = "中型";
+            this.cbCRB096.CheckedChanged += new System.EventHandler(this.cbCRB094_98_CheckedChanged);
+            // 
+            // cbCRB095
+            // 
+            this.cbCRB095.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB095.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB095.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB095.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB095.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB095.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB095.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.Class = "";
+            this.cbCRB095.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB095.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB095.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB095.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB095.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB095.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB095.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB095.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB095.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB095.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB095.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB095.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB095.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB095.Location = new System.Drawing.Point(639, 148);
+            this.cbCRB095.Name = "cbCRB095";
+            this.cbCRB095.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB095.Size = new System.Drawing.Size(53, 23);
+            this.cbCRB095.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB095.TabIndex = 126;
+            this.cbCRB095.Text = "轻型";
+            this.cbCRB095.CheckedChanged += new System.EventHandler(this.cbCRB094_98_CheckedChanged);
+            // 
+            // cbCRB094
+            // 
+            this.cbCRB094.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB094.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB094.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB094.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB094.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB094.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB094.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.Class = "";
+            this.cbCRB094.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB094.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB094.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB094.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB094.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB094.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB094.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB094.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB094.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB094.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB094.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB094.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB094.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB094.Location = new System.Drawing.Point(534, 148);
+            this.cbCRB094.Name = "cbCRB094";
+            this.cbCRB094.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB094.Size = new System.Drawing.Size(106, 23);
+            this.cbCRB094.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB094.TabIndex = 125;
+            this.cbCRB094.Text = "无症状感染者";
+            this.cbCRB094.CheckedChanged += new System.EventHandler(this.cbCRB094_98_CheckedChanged);
+            // 
+            // cbCRB088
+            // 
+            this.cbCRB088.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB088.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB088.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB088.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB088.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB088.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB088.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.Class = "";
+            this.cbCRB088.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB088.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB088.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB088.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB088.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB088.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB088.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB088.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB088.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB088.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB088.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB088.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB088.Location = new System.Drawing.Point(409, 148);
+            this.cbCRB088.Name = "cbCRB088";
+            this.cbCRB088.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB088.Size = new System.Drawing.Size(122, 23);
+            this.cbCRB088.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB088.TabIndex = 124;
+            this.cbCRB088.Text = "新型冠状病毒感染";
+            this.cbCRB088.CheckedChanged += new System.EventHandler(this.cbCRB088_CheckedChanged);
+            // 
+            // cbCRB098
+            // 
+            this.cbCRB098.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB098.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB098.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB098.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB098.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB098.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB098.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.Class = "";
+            this.cbCRB098.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.cbCRB098.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB098.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB098.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB098.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.cbCRB098.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.cbCRB098.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.cbCRB098.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB098.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.cbCRB098.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.cbCRB098.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.cbCRB098.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.cbCRB098.Font = new System.Drawing.Font("宋体", 10F);
+            this.cbCRB098.Location = new System.Drawing.Point(794, 148);
+            this.cbCRB098.Name = "cbCRB098";
+            this.cbCRB098.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.cbCRB098.Size = new System.Drawing.Size(76, 23);
+            this.cbCRB098.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cbCRB098.TabIndex = 129;
+            this.cbCRB098.Text = "危重型";
+            this.cbCRB098.CheckedChanged += new System.EventHandler(this.cbCRB094_98_CheckedChanged);
+            // 
+            // cbCRB040
+            // 
+            this.cbCRB040.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.cbCRB040.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.cbCRB040.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.cbCRB040.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.cbCRB040.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+        }
+
+        #endregion
+    }
+}

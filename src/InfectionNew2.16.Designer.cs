@@ -1,0 +1,492 @@
+namespace Medical.Resident.Infectious
+{
+    public partial class InfectionNew2 : Medical.Resident.ResidentControl.ResidentControl
+    {
+        private void InitializeComponentPart22()
+        {
+            // 
+            // labelX187
+            // 
+            this.labelX187.BackgroundStyle.Class = "";
+            this.labelX187.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX187.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX187.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX187.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX187.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX187.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX187.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX187.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX187.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX187.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX187.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX187.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX187.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX187.Location = new System.Drawing.Point(12, 563);
+            this.labelX187.Name = "labelX187";
+            this.labelX187.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX187.Size = new System.Drawing.Size(93, 18);
+            this.labelX187.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX187.TabIndex = 666;
+            this.labelX187.Text = "艾滋病确诊日期";
+            this.labelX187.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX187.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX187.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // panel32
+            // 
+            this.panel32.Controls.Add(this.labelX181);
+            this.panel32.Controls.Add(this.labelX180);
+            this.panel32.Controls.Add(this.checkBoxX10);
+            this.panel32.Controls.Add(this.checkBoxX12);
+            this.panel32.Controls.Add(this.labelX179);
+            this.panel32.Controls.Add(this.checkBoxX18);
+            this.panel32.Controls.Add(this.labelX178);
+            this.panel32.Controls.Add(this.checkBoxX9);
+            this.panel32.Controls.Add(this.checkBoxX13);
+            this.panel32.Controls.Add(this.checkBoxX14);
+            this.panel32.Controls.Add(this.checkBoxX15);
+            this.panel32.Controls.Add(this.checkBoxX17);
+            this.panel32.Controls.Add(this.checkBoxX7);
+            this.panel32.Controls.Add(this.checkBoxX8);
+            this.panel32.Controls.Add(this.checkBoxX11);
+            this.panel32.Controls.Add(this.checkBoxX16);
+            this.panel32.Location = new System.Drawing.Point(88, 172);
+            this.panel32.Name = "panel32";
+            this.panel32.Size = new System.Drawing.Size(681, 53);
+            this.panel32.TabIndex = 665;
+            // 
+            // labelX181
+            // 
+            this.labelX181.AutoSize = true;
+            this.labelX181.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX181.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX181.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX181.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX181.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX181.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX181.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.Class = "";
+            this.labelX181.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX181.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX181.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX181.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX181.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX181.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX181.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX181.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX181.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX181.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX181.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX181.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX181.Location = new System.Drawing.Point(316, 31);
+            this.labelX181.Name = "labelX181";
+            this.labelX181.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX181.Size = new System.Drawing.Size(13, 16);
+            this.labelX181.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX181.TabIndex = 116;
+            this.labelX181.Text = ")";
+            this.labelX181.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX181.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX181.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX180
+            // 
+            this.labelX180.AutoSize = true;
+            this.labelX180.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX180.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX180.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX180.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX180.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX180.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX180.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.Class = "";
+            this.labelX180.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX180.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX180.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX180.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX180.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX180.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX180.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX180.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX180.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX180.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX180.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX180.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX180.Location = new System.Drawing.Point(543, 5);
+            this.labelX180.Name = "labelX180";
+            this.labelX180.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX180.Size = new System.Drawing.Size(13, 16);
+            this.labelX180.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX180.TabIndex = 115;
+            this.labelX180.Text = ")";
+            this.labelX180.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX180.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX180.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // checkBoxX10
+            // 
+            this.checkBoxX10.AutoSize = true;
+            this.checkBoxX10.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX10.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX10.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX10.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX10.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX10.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX10.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.Class = "";
+            this.checkBoxX10.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.checkBoxX10.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX10.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX10.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX10.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX10.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.checkBoxX10.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.checkBoxX10.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX10.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.checkBoxX10.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.checkBoxX10.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.checkBoxX10.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.checkBoxX10.Location = new System.Drawing.Point(430, 29);
+            this.checkBoxX10.Name = "checkBoxX10";
+            this.checkBoxX10.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.checkBoxX10.Size = new System.Drawing.Size(88, 18);
+            this.checkBoxX10.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.checkBoxX10.TabIndex = 114;
+            this.checkBoxX10.Text = "生殖器疱疹";
+            // 
+            // checkBoxX12
+            // 
+            this.checkBoxX12.AutoSize = true;
+            this.checkBoxX12.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX12.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX12.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX12.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX12.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX12.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX12.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.Class = "";
+            this.checkBoxX12.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.checkBoxX12.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX12.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX12.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX12.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX12.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.checkBoxX12.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.checkBoxX12.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX12.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.checkBoxX12.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.checkBoxX12.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.checkBoxX12.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.checkBoxX12.Location = new System.Drawing.Point(143, 30);
+            this.checkBoxX12.Name = "checkBoxX12";
+            this.checkBoxX12.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.checkBoxX12.Size = new System.Drawing.Size(76, 18);
+            this.checkBoxX12.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.checkBoxX12.TabIndex = 0;
+            this.checkBoxX12.Text = "确诊病例";
+            // 
+            // labelX179
+            // 
+            this.labelX179.AutoSize = true;
+            this.labelX179.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX179.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX179.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX179.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX179.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX179.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX179.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.Class = "";
+            this.labelX179.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX179.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX179.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX179.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX179.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX179.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX179.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX179.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX179.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX179.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX179.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX179.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX179.Location = new System.Drawing.Point(7, 29);
+            this.labelX179.Name = "labelX179";
+            this.labelX179.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX179.Size = new System.Drawing.Size(142, 18);
+            this.labelX179.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX179.TabIndex = 113;
+            this.labelX179.Text = "生殖道沙眼衣原体感染（";
+            this.labelX179.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX179.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX179.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // checkBoxX18
+            // 
+            this.checkBoxX18.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX18.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX18.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX18.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX18.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX18.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX18.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.Class = "";
+            this.checkBoxX18.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.checkBoxX18.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX18.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX18.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX18.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX18.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.checkBoxX18.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.checkBoxX18.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX18.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.checkBoxX18.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.checkBoxX18.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.checkBoxX18.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.checkBoxX18.Font = new System.Drawing.Font("宋体", 10);
+            this.checkBoxX18.Location = new System.Drawing.Point(570, 1);
+            this.checkBoxX18.Name = "checkBoxX18";
+            this.checkBoxX18.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.checkBoxX18.Size = new System.Drawing.Size(61, 23);
+            this.checkBoxX18.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.checkBoxX18.TabIndex = 112;
+            this.checkBoxX18.Text = "淋病";
+            // 
+            // labelX178
+            // 
+            this.labelX178.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX178.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX178.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX178.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX178.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX178.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX178.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.Class = "";
+            this.labelX178.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX178.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX178.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX178.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX178.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX178.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX178.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX178.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX178.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX178.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.labelX178.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX178.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX178.Location = new System.Drawing.Point(203, 6);
+            this.labelX178.Name = "labelX178";
+            this.labelX178.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.labelX178.Size = new System.Drawing.Size(45, 17);
+            this.labelX178.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX178.TabIndex = 89;
+            this.labelX178.Text = "梅毒（";
+            this.labelX178.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX178.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX178.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // checkBoxX9
+            // 
+            this.checkBoxX9.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX9.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX9.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX9.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX9.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX9.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX9.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.Class = "";
+            this.checkBoxX9.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.checkBoxX9.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX9.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX9.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX9.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX9.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.checkBoxX9.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.checkBoxX9.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX9.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.checkBoxX9.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.checkBoxX9.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.checkBoxX9.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.checkBoxX9.Font = new System.Drawing.Font("宋体", 10);
+            this.checkBoxX9.Location = new System.Drawing.Point(248, 2);
+            this.checkBoxX9.Name = "checkBoxX9";
+            this.checkBoxX9.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.checkBoxX9.Size = new System.Drawing.Size(46, 23);
+            this.checkBoxX9.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.checkBoxX9.TabIndex = 87;
+            this.checkBoxX9.Text = "I期";
+            // 
+            // checkBoxX13
+            // 
+            this.checkBoxX13.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX13.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX13.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX13.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX13.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX13.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX13.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.Class = "";
+            this.checkBoxX13.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.checkBoxX13.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX13.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX13.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX13.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX13.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.checkBoxX13.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.checkBoxX13.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX13.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.checkBoxX13.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.checkBoxX13.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.checkBoxX13.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.checkBoxX13.Font = new System.Drawing.Font("宋体", 10);
+            this.checkBoxX13.Location = new System.Drawing.Point(357, 3);
+            this.checkBoxX13.Name = "checkBoxX13";
+            this.checkBoxX13.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.checkBoxX13.Size = new System.Drawing.Size(68, 23);
+            this.checkBoxX13.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.checkBoxX13.TabIndex = 85;
+            this.checkBoxX13.Text = "III型";
+            // 
+            // checkBoxX14
+            // 
+            this.checkBoxX14.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX14.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX14.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX14.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX14.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX14.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX14.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.Class = "";
+            this.checkBoxX14.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.checkBoxX14.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX14.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX14.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX14.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.checkBoxX14.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.checkBoxX14.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.checkBoxX14.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX14.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.checkBoxX14.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            this.checkBoxX14.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.checkBoxX14.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            this.checkBoxX14.Font = new System.Drawing.Font("宋体", 10);
+            this.checkBoxX14.Location = new System.Drawing.Point(297, 3);
+            this.checkBoxX14.Name = "checkBoxX14";
+            this.checkBoxX14.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.checkBoxX14.Size = new System.Drawing.Size(55, 23);
+            this.checkBoxX14.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.checkBoxX14.TabIndex = 84;
+            this.checkBoxX14.Text = "II期";
+            // 
+            // checkBoxX15
+            // 
+            this.checkBoxX15.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX15.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.checkBoxX15.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX15.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.checkBoxX15.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.checkBoxX15.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX15.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX15.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.checkBoxX15.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+        }
+    }
+}

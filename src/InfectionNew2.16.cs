@@ -1,0 +1,585 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using DevComponents.DotNetBar.Data;
+using Business;
+using DevComponents.DotNetBar.Schedule;
+using DevComponents.DotNetBar.Controls;
+using Medical.Resident.ResidentControl;
+
+namespace Medical.Resident.Infectious
+{
+    public partial class InfectionNew2 : ResidentControl.ResidentControl
+    {
+
+        /// <summary>
+        /// Lays out treatment rows; each row uses the same field offsets so columns line up.
+        /// </summary>
+        private void InitializeComponentPart49()
+                {
+            panelLBZL_QT1.Controls.Add(labelX81);
+            panelLBZL_QT1.Dock = System.Windows.Forms.DockStyle.Top;
+            panelLBZL_QT1.Location = new System.Drawing.Point(0, 60);
+            panelLBZL_QT1.Name = "panelLBZL_QT1";
+            panelLBZL_QT1.Size = new System.Drawing.Size(770, 30);
+            panelLBZL_QT1.TabIndex = 266;
+            // 
+            // txtqt2
+            // 
+            txtqt2.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtqt2.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtqt2.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtqt2.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtqt2.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtqt2.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtqt2.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.Class = "TextBoxBorder";
+            txtqt2.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtqt2.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtqt2.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtqt2.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtqt2.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtqt2.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtqt2.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtqt2.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtqt2.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtqt2.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtqt2.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtqt2.Location = new System.Drawing.Point(75, 2);
+            txtqt2.MaxLength = 50;
+            txtqt2.Name = "txtqt2";
+            txtqt2.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtqt2.Size = new System.Drawing.Size(101, 21);
+            txtqt2.TabIndex = 264;
+            txtqt2.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // labelX78
+            // 
+            labelX78.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            labelX78.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            labelX78.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX78.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX78.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX78.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX78.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.Class = "";
+            labelX78.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            labelX78.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX78.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX78.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX78.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX78.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            labelX78.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            labelX78.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX78.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            labelX78.BorderSide = DevComponents.DotNetBar.eBorderSide.Bottom | DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
+            labelX78.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            labelX78.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            labelX78.Location = new System.Drawing.Point(591, 6);
+            labelX78.Name = "labelX78";
+            labelX78.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            labelX78.Size = new System.Drawing.Size(92, 17);
+            labelX78.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            labelX78.TabIndex = 262;
+            labelX78.Text = "天";
+            labelX78.TextAlignment = System.Drawing.StringAlignment.Near;
+            labelX78.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            labelX78.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // txtTian12
+            // 
+            txtTian12.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtTian12.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtTian12.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian12.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian12.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian12.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian12.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.Class = "TextBoxBorder";
+            txtTian12.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtTian12.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian12.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian12.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian12.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian12.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtTian12.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtTian12.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian12.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtTian12.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtTian12.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtTian12.Location = new System.Drawing.Point(544, 2);
+            txtTian12.MaxLength = 10;
+            txtTian12.Name = "txtTian12";
+            txtTian12.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtTian12.Size = new System.Drawing.Size(43, 21);
+            txtTian12.TabIndex = 261;
+            txtTian12.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // txtZhou12
+            // 
+            txtZhou12.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtZhou12.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtZhou12.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou12.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou12.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou12.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou12.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.Class = "TextBoxBorder";
+            txtZhou12.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtZhou12.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou12.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou12.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou12.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou12.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtZhou12.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtZhou12.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou12.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtZhou12.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtZhou12.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtZhou12.Location = new System.Drawing.Point(470, 2);
+            txtZhou12.MaxLength = 10;
+            txtZhou12.Name = "txtZhou12";
+            txtZhou12.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtZhou12.Size = new System.Drawing.Size(43, 21);
+            txtZhou12.TabIndex = 259;
+            txtZhou12.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // txtJiLiang12
+            // 
+            txtJiLiang12.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtJiLiang12.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtJiLiang12.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang12.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang12.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang12.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang12.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.Class = "TextBoxBorder";
+            txtJiLiang12.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtJiLiang12.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang12.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang12.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang12.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang12.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtJiLiang12.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtJiLiang12.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang12.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtJiLiang12.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtJiLiang12.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtJiLiang12.Location = new System.Drawing.Point(272, 2);
+            txtJiLiang12.MaxLength = 50;
+            txtJiLiang12.Name = "txtJiLiang12";
+            txtJiLiang12.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtJiLiang12.Size = new System.Drawing.Size(101, 21);
+            txtJiLiang12.TabIndex = 257;
+            txtJiLiang12.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // chbLBZL_QT1
+            // 
+            chbLBZL_QT1.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            chbLBZL_QT1.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chbLBZL_QT1.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            chbLBZL_QT1.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            chbLBZL_QT1.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            chbLBZL_QT1.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            chbLBZL_QT1.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.Class = "";
+            chbLBZL_QT1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            chbLBZL_QT1.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            chbLBZL_QT1.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            chbLBZL_QT1.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            chbLBZL_QT1.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            chbLBZL_QT1.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            chbLBZL_QT1.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            chbLBZL_QT1.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_QT1.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            chbLBZL_QT1.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
+            chbLBZL_QT1.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            chbLBZL_QT1.CheckState = System.Windows.Forms.CheckState.Unchecked;
+            chbLBZL_QT1.Font = new System.Drawing.Font("宋体", 10F);
+            chbLBZL_QT1.Location = new System.Drawing.Point(0, 2);
+            chbLBZL_QT1.Name = "chbLBZL_QT1";
+            chbLBZL_QT1.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            chbLBZL_QT1.Size = new System.Drawing.Size(75, 25);
+            chbLBZL_QT1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            chbLBZL_QT1.TabIndex = 256;
+            chbLBZL_QT1.Text = "其它1：";
+            chbLBZL_QT1.CheckedChanged += new System.EventHandler(this.chbLBZL_QT1_CheckedChanged);
+            // 
+            // labelX79
+            // 
+            labelX79.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            labelX79.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            labelX79.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX79.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX79.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX79.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX79.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.Class = "";
+            labelX79.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            labelX79.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX79.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX79.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX79.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX79.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            labelX79.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            labelX79.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX79.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            labelX79.BorderSide = DevComponents.DotNetBar.eBorderSide.Bottom | DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
+            labelX79.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            labelX79.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            labelX79.Location = new System.Drawing.Point(435, 6);
+            labelX79.Name = "labelX79";
+            labelX79.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            labelX79.Size = new System.Drawing.Size(43, 17);
+            labelX79.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            labelX79.TabIndex = 258;
+            labelX79.Text = "疗程：";
+            labelX79.TextAlignment = System.Drawing.StringAlignment.Near;
+            labelX79.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            labelX79.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX80
+            // 
+            labelX80.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            labelX80.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            labelX80.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX80.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX80.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX80.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX80.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.Class = "";
+            labelX80.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            labelX80.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX80.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX80.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX80.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX80.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            labelX80.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            labelX80.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX80.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            labelX80.BorderSide = DevComponents.DotNetBar.eBorderSide.Bottom | DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
+            labelX80.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            labelX80.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            labelX80.Location = new System.Drawing.Point(514, 6);
+            labelX80.Name = "labelX80";
+            labelX80.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            labelX80.Size = new System.Drawing.Size(43, 17);
+            labelX80.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            labelX80.TabIndex = 260;
+            labelX80.Text = "周或";
+            labelX80.TextAlignment = System.Drawing.StringAlignment.Near;
+            labelX80.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            labelX80.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX81
+            // 
+            labelX81.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            labelX81.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            labelX81.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX81.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX81.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX81.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX81.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.Class = "";
+            labelX81.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            labelX81.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX81.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX81.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX81.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX81.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            labelX81.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            labelX81.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX81.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            labelX81.BorderSide = DevComponents.DotNetBar.eBorderSide.Bottom | DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
+            labelX81.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            labelX81.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            labelX81.Location = new System.Drawing.Point(222, 2);
+            labelX81.Name = "labelX81";
+            labelX81.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            labelX81.Size = new System.Drawing.Size(47, 23);
+            labelX81.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            labelX81.TabIndex = 265;
+            labelX81.Text = "剂量：";
+            labelX81.TextAlignment = System.Drawing.StringAlignment.Near;
+            labelX81.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            labelX81.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            panelLBZL_DGMS.Controls.Add(txtJiLiang9);
+            panelLBZL_DGMS.Controls.Add(labelX82);
+            panelLBZL_DGMS.Controls.Add(txtTian9);
+            panelLBZL_DGMS.Controls.Add(txtZhou9);
+            panelLBZL_DGMS.Controls.Add(chbLBZL_DGMS);
+            panelLBZL_DGMS.Controls.Add(labelX106);
+            panelLBZL_DGMS.Controls.Add(labelX83);
+            panelLBZL_DGMS.Controls.Add(labelX84);
+            panelLBZL_DGMS.Dock = System.Windows.Forms.DockStyle.Top;
+            panelLBZL_DGMS.Location = new System.Drawing.Point(0, 30);
+            panelLBZL_DGMS.Name = "panelLBZL_DGMS";
+            panelLBZL_DGMS.Size = new System.Drawing.Size(770, 30);
+            panelLBZL_DGMS.TabIndex = 261;
+            // 
+            // txtJiLiang9
+            // 
+            txtJiLiang9.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtJiLiang9.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtJiLiang9.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang9.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang9.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang9.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtJiLiang9.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.Class = "TextBoxBorder";
+            txtJiLiang9.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtJiLiang9.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang9.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang9.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang9.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtJiLiang9.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtJiLiang9.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtJiLiang9.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtJiLiang9.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtJiLiang9.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtJiLiang9.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtJiLiang9.Location = new System.Drawing.Point(272, 2);
+            txtJiLiang9.MaxLength = 50;
+            txtJiLiang9.Name = "txtJiLiang9";
+            txtJiLiang9.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtJiLiang9.Size = new System.Drawing.Size(101, 21);
+            txtJiLiang9.TabIndex = 257;
+            txtJiLiang9.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // labelX82
+            // 
+            labelX82.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            labelX82.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            labelX82.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX82.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX82.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX82.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            labelX82.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.Class = "";
+            labelX82.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            labelX82.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX82.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX82.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX82.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            labelX82.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            labelX82.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            labelX82.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            labelX82.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            labelX82.BorderSide = DevComponents.DotNetBar.eBorderSide.Bottom | DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
+            labelX82.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            labelX82.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            labelX82.Location = new System.Drawing.Point(591, 6);
+            labelX82.Name = "labelX82";
+            labelX82.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            labelX82.Size = new System.Drawing.Size(92, 17);
+            labelX82.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            labelX82.TabIndex = 262;
+            labelX82.Text = "天";
+            labelX82.TextAlignment = System.Drawing.StringAlignment.Near;
+            labelX82.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            labelX82.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // txtTian9
+            // 
+            txtTian9.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtTian9.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtTian9.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian9.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian9.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian9.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtTian9.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.Class = "TextBoxBorder";
+            txtTian9.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtTian9.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian9.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian9.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian9.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtTian9.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtTian9.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtTian9.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtTian9.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtTian9.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtTian9.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtTian9.Location = new System.Drawing.Point(544, 2);
+            txtTian9.MaxLength = 10;
+            txtTian9.Name = "txtTian9";
+            txtTian9.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtTian9.Size = new System.Drawing.Size(43, 21);
+            txtTian9.TabIndex = 261;
+            txtTian9.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // txtZhou9
+            // 
+            txtZhou9.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            txtZhou9.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            txtZhou9.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou9.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou9.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou9.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            txtZhou9.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.Class = "TextBoxBorder";
+            txtZhou9.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            txtZhou9.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou9.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou9.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou9.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            txtZhou9.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            txtZhou9.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            txtZhou9.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            txtZhou9.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            txtZhou9.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtZhou9.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            txtZhou9.Location = new System.Drawing.Point(470, 2);
+            txtZhou9.MaxLength = 10;
+            txtZhou9.Name = "txtZhou9";
+            txtZhou9.RenderMode = DevComponents.DotNetBar.eRenderMode.Office2007;
+            txtZhou9.Size = new System.Drawing.Size(43, 21);
+            txtZhou9.TabIndex = 259;
+            txtZhou9.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // chbLBZL_DGMS
+            // 
+            chbLBZL_DGMS.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_DGMS.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            chbLBZL_DGMS.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_DGMS.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            chbLBZL_DGMS.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            chbLBZL_DGMS.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_DGMS.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            chbLBZL_DGMS.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+        }
+    }
+
+}

@@ -1,0 +1,516 @@
+namespace Medical.Resident.Infectious
+{
+    partial class InfectionNew2
+    {
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            this.dateZDSJ00.MonthCalendar.WeeklyMarkedDays = new System.DayOfWeek[0];
+            this.dateZDSJ00.MonthCalendar.WeekOfYearRule = System.Globalization.CalendarWeekRule.FirstDay;
+            this.dateZDSJ00.Name = "dateZDSJ00";
+            this.dateZDSJ00.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.dateZDSJ00.Size = new System.Drawing.Size(106, 21);
+            this.dateZDSJ00.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.dateZDSJ00.TabIndex = 186;
+            this.dateZDSJ00.WatermarkAlignment = DevComponents.Editors.eTextAlignment.Left;
+            this.labelX47.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX47.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX47.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX47.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX47.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX47.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX47.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.Class = "";
+            this.labelX47.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX47.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX47.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX47.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX47.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX47.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX47.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX47.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX47.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX47.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX47.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX47.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX47.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX47.Location = new System.Drawing.Point(422, 71);
+            this.labelX47.Name = "labelX47";
+            this.labelX47.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX47.Size = new System.Drawing.Size(10, 15);
+            this.labelX47.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX47.TabIndex = 176;
+            this.labelX47.Text = "*";
+            this.labelX47.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX47.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX47.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // txtKeShi
+            // 
+            this.txtKeShi.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.txtKeShi.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.txtKeShi.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKeShi.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKeShi.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKeShi.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKeShi.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.Class = "TextBoxBorder";
+            this.txtKeShi.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtKeShi.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKeShi.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKeShi.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKeShi.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKeShi.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.txtKeShi.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.txtKeShi.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKeShi.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.txtKeShi.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            this.txtKeShi.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            this.txtKeShi.Enabled = false;
+            this.txtKeShi.Location = new System.Drawing.Point(690, 45);
+            this.txtKeShi.Name = "txtKeShi";
+            this.txtKeShi.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.txtKeShi.Size = new System.Drawing.Size(102, 21);
+            this.txtKeShi.TabIndex = 2;
+            this.txtKeShi.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // labelX46
+            //
+            this.labelX46.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX46.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX46.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX46.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX46.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX46.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX46.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.Class = "";
+            this.labelX46.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX46.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX46.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX46.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX46.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX46.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX46.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX46.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX46.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX46.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX46.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX46.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX46.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX46.Location = new System.Drawing.Point(234, 72);
+            this.labelX46.Name = "labelX46";
+            this.labelX46.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX46.Size = new System.Drawing.Size(10, 15);
+            this.labelX46.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX46.TabIndex = 185;
+            this.labelX46.Text = "*";
+            this.labelX46.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX46.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX46.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.labelX46.Visible = false;
+            // 
+            // txtHEJZXM
+            // 
+            this.txtHEJZXM.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.txtHEJZXM.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.txtHEJZXM.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtHEJZXM.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtHEJZXM.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtHEJZXM.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtHEJZXM.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.Class = "TextBoxBorder";
+            this.txtHEJZXM.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtHEJZXM.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtHEJZXM.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtHEJZXM.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtHEJZXM.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtHEJZXM.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.txtHEJZXM.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.txtHEJZXM.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtHEJZXM.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.txtHEJZXM.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            this.txtHEJZXM.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            this.txtHEJZXM.Location = new System.Drawing.Point(507, 45);
+            this.txtHEJZXM.Name = "txtHEJZXM";
+            this.txtHEJZXM.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.txtHEJZXM.Size = new System.Drawing.Size(108, 21);
+            this.txtHEJZXM.TabIndex = 2;
+            this.txtHEJZXM.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // 
+            // labelX64
+            // 
+            this.labelX64.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX64.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX64.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX64.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX64.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX64.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX64.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.Class = "";
+            this.labelX64.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX64.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX64.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX64.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX64.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX64.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX64.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX64.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX64.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX64.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX64.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX64.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX64.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX64.Location = new System.Drawing.Point(818, 176);
+            this.labelX64.Name = "labelX64";
+            this.labelX64.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX64.Size = new System.Drawing.Size(10, 15);
+            this.labelX64.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX64.TabIndex = 183;
+            this.labelX64.Text = "*";
+            this.labelX64.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX64.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX64.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX63
+            // 
+            this.labelX63.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX63.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX63.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX63.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX63.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX63.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX63.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.Class = "";
+            this.labelX63.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX63.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX63.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX63.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX63.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX63.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX63.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX63.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX63.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX63.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX63.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX63.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX63.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX63.Location = new System.Drawing.Point(675, 176);
+            this.labelX63.Name = "labelX63";
+            this.labelX63.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX63.Size = new System.Drawing.Size(10, 15);
+            this.labelX63.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX63.TabIndex = 183;
+            this.labelX63.Text = "*";
+            this.labelX63.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX63.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX63.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX62
+            // 
+            this.labelX62.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX62.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX62.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX62.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX62.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX62.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX62.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.Class = "";
+            this.labelX62.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX62.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX62.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX62.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX62.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX62.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX62.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX62.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX62.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX62.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX62.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX62.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX62.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX62.Location = new System.Drawing.Point(551, 176);
+            this.labelX62.Name = "labelX62";
+            this.labelX62.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX62.Size = new System.Drawing.Size(10, 15);
+            this.labelX62.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX62.TabIndex = 183;
+            this.labelX62.Text = "*";
+            this.labelX62.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX62.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX62.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX45
+            // 
+            this.labelX45.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX45.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX45.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX45.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX45.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX45.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX45.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.Class = "";
+            this.labelX45.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX45.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX45.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX45.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX45.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX45.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX45.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX45.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX45.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX45.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX45.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX45.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX45.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX45.Location = new System.Drawing.Point(400, 176);
+            this.labelX45.Name = "labelX45";
+            this.labelX45.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX45.Size = new System.Drawing.Size(10, 15);
+            this.labelX45.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX45.TabIndex = 183;
+            this.labelX45.Text = "*";
+            this.labelX45.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX45.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX45.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX44
+            // 
+            this.labelX44.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX44.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX44.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX44.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX44.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX44.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX44.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.Class = "";
+            this.labelX44.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX44.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX44.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX44.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX44.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX44.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX44.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX44.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX44.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX44.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX44.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX44.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX44.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX44.Location = new System.Drawing.Point(273, 176);
+            this.labelX44.Name = "labelX44";
+            this.labelX44.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX44.Size = new System.Drawing.Size(10, 15);
+            this.labelX44.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX44.TabIndex = 182;
+            this.labelX44.Text = "*";
+            this.labelX44.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX44.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX44.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX43
+            // 
+            this.labelX43.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX43.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX43.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX43.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX43.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX43.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX43.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.Class = "";
+            this.labelX43.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX43.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX43.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX43.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX43.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX43.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX43.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX43.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX43.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX43.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX43.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX43.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX43.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX43.Location = new System.Drawing.Point(166, 176);
+            this.labelX43.Name = "labelX43";
+            this.labelX43.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX43.Size = new System.Drawing.Size(10, 15);
+            this.labelX43.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX43.TabIndex = 177;
+            this.labelX43.Text = "*";
+            this.labelX43.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX43.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX43.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX41
+            // 
+            this.labelX41.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX41.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX41.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX41.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX41.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX41.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX41.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.Class = "";
+            this.labelX41.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX41.BackgroundStyle.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX41.BackgroundStyle.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX41.BackgroundStyle.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX41.BackgroundStyle.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.labelX41.BackgroundStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.labelX41.BackgroundStyle.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.labelX41.BackgroundStyle.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX41.BackgroundStyle.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.labelX41.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.labelX41.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.labelX41.ForeColor = System.Drawing.Color.Crimson;
+            this.labelX41.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.labelX41.Location = new System.Drawing.Point(236, 150);
+            this.labelX41.Name = "labelX41";
+            this.labelX41.RenderMode = DevComponents.DotNetBar.eRenderMode.System;
+            this.labelX41.Size = new System.Drawing.Size(10, 15);
+            this.labelX41.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.labelX41.TabIndex = 180;
+            this.labelX41.Text = "*";
+            this.labelX41.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.labelX41.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.labelX41.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            // 
+            // labelX40
+            // 
+            this.labelX40.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.labelX40.BackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.labelX40.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX40.BackgroundStyle.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX40.BackgroundStyle.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX40.BackgroundStyle.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.labelX40.BackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.labelX40.BackgroundStyle.Class = "";
+        }
+
+        #endregion
+    }
+}
