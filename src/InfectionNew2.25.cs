@@ -505,24 +505,5 @@ namespace Medical.Resident.Infectious
             this.checkBoxX55.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
             this.checkBoxX55.CheckState = System.Windows.Forms.CheckState.Unchecked;
         }
-
-        #region 输入职业初次下拉框状态 chbRQLB19_CheckedChanged
-        //输入职业初次下拉框状态
-        private void chbRQLB19_CheckedChanged(object sender, EventArgs e)
-        {
-            // The text box starts disabled, so only a ticked "other" option lets it take input.
-            if (chbRQLB19.Checked == true)
-            {
-                txtRQLB19.Enabled = true;
-            }
-            else
-            {
-                txtRQLB19.Enabled = false;
-                // Clearing on untick means no leftover "other" occupation text remains once that
-                // option is dropped.
-                txtRQLB19.Text = string.Empty;
-            }
-        }
-        #endregion
     }
 }

@@ -828,7 +828,7 @@ namespace Medical.Resident.Infectious
                                 foreach (Control tmp in inputCtr.Controls)
                                 {
                                     if (tmp is TextBoxX)
-                                        if (tmp.Name == "textBoxX1" && txtGRLY_QT.Text != "")
+                                        if (tmp.Name == "txtGRLY_QT" && txtGRLY_QT.Text != "")
                                         {
                                             if (tmpCount != 0)
                                             {
@@ -840,7 +840,7 @@ namespace Medical.Resident.Infectious
                                             }
                                             tmpCount++;
                                         }
-                                        else if (tmp.Name == "textBoxX5" && txtGRLY_BX.Text != "")
+                                        else if (tmp.Name == "txtGRLY_BX" && txtGRLY_BX.Text != "")
                                         {
                                             if (tmpCount != 0)
                                             {

@@ -171,7 +171,7 @@ namespace Medical.Resident.Infectious
                     {
                         string nameController = inputCtr.Name;
                         // panelZKNTJ has two text boxes, so the item's prefix decides the target:
-                        // "其它：" fills textBoxX1 and "不详：" fills textBoxX5. In every other panel
+                        // "其它：" fills txtGRLY_QT and "不详：" fills txtGRLY_BX. In every other panel
                         // each TextBoxX gets the same text.
                         if (nameController == "panelZKNTJ")
                         {
@@ -179,12 +179,12 @@ namespace Medical.Resident.Infectious
                             {
                                 if (ctrl is TextBoxX)
                                 {
-                                    if (ctrl.Name == "textBoxX1" && item.Contains("其它："))
+                                    if (ctrl.Name == "txtGRLY_QT" && item.Contains("其它："))
                                     {
                                         ctrl.Text = item.Substring(item.IndexOf("：") + 1);
                                         s = item.Substring(0, item.IndexOf("：") + 1);
                                     }
-                                    else if (ctrl.Name == "textBoxX5" && item.Contains("不详："))
+                                    else if (ctrl.Name == "txtGRLY_BX" && item.Contains("不详："))
                                     {
                                         ctrl.Text = item.Substring(item.IndexOf("：") + 1);
                                         s = item.Substring(0, item.IndexOf("：") + 1);
