@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Medical;
 
 namespace Medical.Resident.Infectious
 {

@@ -209,7 +209,7 @@ namespace Medical.Resident.Infectious
                 dateSWRQ00.Value = DateTime.Parse(dr["SWRQ01"].ToString());
                
                 // Visibility follows SWRQ00, while the picker's value comes from SWRQ01.
-                if (dr["SWRQ00"].ToString() != "")
+                if (dr["SWRQ00"].ToString() == "")
                 {
                     ChbSWRQ.Checked = false;
                     dateSWRQ00.Visible = false;
@@ -246,7 +246,7 @@ namespace Medical.Resident.Infectious
                 dateTKRQ00.Text = dr["TKRQ01"].ToString();
                 selectorDiagnoses.Text = dr["JBMC00"].ToString();
                 lblZDXXID.Text = dr["ZDXXID"].ToString();
-                txtQTCRB0Visable.Text = dr["QTCRB0"].ToString();
+                txtQTCRB0.Text = dr["QTCRB0"].ToString();
 
                 if (dr["SFDJ00"].ToString().Trim() == "已登记")
                 {

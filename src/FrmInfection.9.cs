@@ -2,25 +2,16 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using Medical.ControlLib;
-using Medical.Common;
-using Medical.Common.ControlPlus;
 using Medical.Common.Data;
-using Medical.Model.So;
 using Medical.Entity.Common;
-using Medical.ClassLib;
-using Medical.Resident;
 using Medical.Resident.ResidentControl;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar.Controls;
 using System.Linq;
-using Medical.DictionaryManage;
-using Medical.OutPatientAdvice;
-using Medical.Common.ControlPlus.ConvertToPinyinCode;
-using Medical.Entity;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 传染病编辑控制
     /// </summary>
@@ -102,7 +93,7 @@ namespace Medical.Resident.Infectious
                     MessageBox.Show("病人身份证生日格式错误", "传染病登记", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 4)
+                if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 5)
                 {
                     txtSFZH00.Focus();
                     MessageBox.Show("病人身份证验证码错误", "传染病登记", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -153,12 +144,12 @@ namespace Medical.Resident.Infectious
                 //甲类传染病、乙类传染病、丙类传染病、其它法定管理以及重点监测传染病 四项必须选择一项
                 bool IsYun = false;
                 IsYun = IsCheckBoxSel(groupBox2);
-                IsYun = IsCheckBoxSel(groupBox3);
-                IsYun = IsCheckBoxSel(groupBox4);
+                IsYun = IsYun || IsCheckBoxSel(groupBox3);
+                IsYun = IsYun || IsCheckBoxSel(groupBox4);
 
-                if (txtQTCRB0.Text.Trim() == "")
+                if (txtQTCRB0.Text.Trim() != "")
                 {
-                    IsYun = false;
+                    IsYun = true;
                 }
                 if (!IsYun)
                 {
@@ -167,7 +158,7 @@ namespace Medical.Resident.Infectious
                 }
                 // Contains matches substrings, so any occupation text that includes one of these
                 // words also requires a workplace and a phone number.
-                if ((cmbBRZY00.Text.Contains("幼托儿童") || cmbBRZY00.Text.Contains("散局儿童") || cmbBRZY00.Text.Contains("医务人员") || cmbBRZY00.Text.Contains("干部") || cmbBRZY00.Text.Contains("学生") || cmbBRZY00.Text.Contains("老师") || cmbBRZY00.Text.Contains("工人") || cmbBRZY00.Text.Contains("民工")))
+                if ((cmbBRZY00.Text.Contains("幼托儿童") || cmbBRZY00.Text.Contains("散居儿童") || cmbBRZY00.Text.Contains("医务人员") || cmbBRZY00.Text.Contains("干部") || cmbBRZY00.Text.Contains("学生") || cmbBRZY00.Text.Contains("教师") || cmbBRZY00.Text.Contains("工人") || cmbBRZY00.Text.Contains("民工")))
                 {
                     if (txtTYDWMC.Text == "")
                     {
@@ -250,13 +241,13 @@ namespace Medical.Resident.Infectious
                 // this must use this value, not the deleted one.
                 gsCRDJID = GetSequence("SQ_CR_CRBDJ0_DJID00");
                 // Text values pass through SqlValue so single quotes are doubled. Dates are stored
-                // as yyyyMMdd text, and the diagnosis time uses the current culture's short time
-                // string. BRLXDZ gets province, city, county and township joined with no
+                // as yyyyMMdd text, and the diagnosis time is the text of its own box (dateZDSJ00).
+                // BRLXDZ gets province, city, county and township joined with no
                 // separator.
                 sql = "Insert into CR_CRBDJ0(DJID00,ZYID00,HZXM00,BRXB00,BRCSRQ,SFZH00,TYDWMC,BRLXDH,DZSF00,DZDJS0,DZXQ00,DZXZJD,BRLXDZ,BRZY00,HEJZXM,BRLS00,FBRQ00,ZDRQ00,ZDSJ00,SWRQ00,BLFL01,BLFL02,TKYS00,TKRQ00,JBMC00,JCZCR0,BZ0000,CZY000,CZRQ00,CZSJ00,ZDXXID,KPBH00,KPLX00,QTCRB0,DZJBMC,TKYY00,DZC000,DZMPH0,CRBBGK) values ("
                     + gsCRDJID + "," + gsCRZYID + ",'" + SqlValue(txtHZXM00.Text.Trim()) + "','" + SqlValue(cmbBRXB00.Text.Trim()) + "','" + dateBRCSRQ.Value.ToString("yyyyMMdd") + "','" + SqlValue(txtSFZH00.Text.Trim()) + "','" + SqlValue(txtTYDWMC.Text.Trim()) + "','" + SqlValue(txtBRLXDH.Text.Trim())
-                    + "','" + SqlValue(EcbSheng.Text) + "','" + SqlValue(EcbShi.Text) + "','" + SqlValue(EcbXian.Text) + "','" + SqlValue(EcbXiang.Text) + "','" + SqlValue(DZXX) + "','" + SqlValue(cmbBRZY00.Text) + "','" + SqlValue(txtHEJZXM.Text.Trim()) + "','" + SqlValue(cmbBRLS00.Text) + "','" + dateFBRQ00.Value.ToString("yyyyMMdd") + "','" + FormatDateTime(dateZDRQ00.Value) + "','" + dateZDRQ00.Value.ToShortTimeString() + "','" + SWRQ00 + "','" + SqlValue(cmbBLFL01.Text) + "','" + SqlValue(cmbBLFL02.Text) + "',"
-                    + TKYS00 + ",'" + FormatDateTime(dateTKRQ00.Value) + "','" + SqlValue(selectorDiagnoses.Text) + "','" + SqlValue(cmbJCZCR0.SelectedValue) + "','" + SqlValue(txtBZ0000.Text.Trim()) + "'," + userId.ToString() + ",to_char(sysdate,'YYYYMMDD'), TO_CHAR(SYSDATE,'HH24:MI:SS'),'" + SqlValue(ZDXXID) + "','" + SqlValue(KPBH00) + "','" + SqlValue(cmbKPLX00.Text) + "','" + SqlValue(txtQTCRB0Visable.Text.Trim()) + "','" + SqlValue(txtDZJBMC.Text) + "','" + SqlValue(txtTKYY00.Text.Trim()) + "','" + SqlValue(txtDZC000.Text.Trim()) + "','" + SqlValue(txtDZMPH0.Text.Trim()) + "','" + CRBBGK + "')";
+                    + "','" + SqlValue(EcbSheng.Text) + "','" + SqlValue(EcbShi.Text) + "','" + SqlValue(EcbXian.Text) + "','" + SqlValue(EcbXiang.Text) + "','" + SqlValue(DZXX) + "','" + SqlValue(cmbBRZY00.Text) + "','" + SqlValue(txtHEJZXM.Text.Trim()) + "','" + SqlValue(cmbBRLS00.Text) + "','" + dateFBRQ00.Value.ToString("yyyyMMdd") + "','" + FormatDateTime(dateZDRQ00.Value) + "','" + SqlValue(dateZDSJ00.Text.Trim()) + "','" + SWRQ00 + "','" + SqlValue(cmbBLFL01.Text) + "','" + SqlValue(cmbBLFL02.Text) + "',"
+                    + TKYS00 + ",'" + FormatDateTime(dateTKRQ00.Value) + "','" + SqlValue(selectorDiagnoses.Text) + "','" + SqlValue(cmbJCZCR0.SelectedValue) + "','" + SqlValue(txtBZ0000.Text.Trim()) + "'," + userId.ToString() + ",to_char(sysdate,'YYYYMMDD'), TO_CHAR(SYSDATE,'HH24:MI:SS'),'" + SqlValue(ZDXXID) + "','" + SqlValue(KPBH00) + "','" + SqlValue(cmbKPLX00.Text) + "','" + SqlValue(txtQTCRB0.Text.Trim()) + "','" + SqlValue(txtDZJBMC.Text) + "','" + SqlValue(txtTKYY00.Text.Trim()) + "','" + SqlValue(txtDZC000.Text.Trim()) + "','" + SqlValue(txtDZMPH0.Text.Trim()) + "','" + CRBBGK + "')";
 
                 // This must run before the flag update, which finds the row by the new DJID00.
                 OracleDataAccess.ExecuteNoneQuery(sql.ToString());
@@ -288,7 +279,7 @@ namespace Medical.Resident.Infectious
                         + "CRB022=" + BoolToStr(cbCRB022.Checked) + ","
                         + "CRB023=" + BoolToStr(cbCRB023.Checked) + ","
                         + "CRB024=" + BoolToStr(cbCRB024.Checked) + ","
-                        + "CRB025=" + BoolToStr(cbCRB062.Checked) + ","
+                        + "CRB025=" + BoolToStr(cbCRB025.Checked) + ","
                         + "CRB026=" + BoolToStr(cbCRB026.Checked) + ","
                         + "CRB027=" + BoolToStr(cbCRB027.Checked) + ","
                         + "CRB028=" + BoolToStr(cbCRB028.Checked) + ","

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Medical.Common;
 using Medical.Common.Data;
-using Medical.ClassLib;
 using Medical.Entity.Common;
 
 

@@ -1,19 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
 using System.Collections;
 using Medical.Model.MOutpatient;
-using Medical.Model.MDictionary;
 using Medical.Model.MInfectious;
 using Medical.Controller.COutpatient;
 using DevComponents.DotNetBar;
-using Medical.Controller.CClinicNoInfo;
 using Medical.Controller.CInfectious;
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmInfectionWithCard : Form
     {
         #region 属性
@@ -322,9 +322,8 @@ namespace Medical.Resident.Infectious
 
             if (!string.IsNullOrEmpty(cerminalName.Trim()))
             {
-                // Only PanelEx controls placed directly on the form are walked; SetValue handles
-                // nested Panels itself.
-                foreach (Control item in this.Controls)
+                // The PanelEx of each tab is walked; SetValue handles nested Panels itself.
+                foreach (Control item in new Control[] { panelEx1, panelEx2 })
                 {
                     if (item is PanelEx)
                     {
@@ -429,9 +428,9 @@ namespace Medical.Resident.Infectious
             if (!string.IsNullOrEmpty(cerminalName.Trim()))
             {
                 // Only checkboxes sitting directly in a Panel that is itself a direct child of
-                // panelEx1 are collected; deeper nesting is not walked. If the terminal name is
+                // panelEx1 or panelEx2 are collected; deeper nesting is not walked. If the terminal name is
                 // blank the list stays empty but is still passed to Add_Rule or Update_Rule.
-                foreach (Control item in panelEx1.Controls)
+                foreach (Control item in panelEx1.Controls.Cast<Control>().Concat(panelEx2.Controls.Cast<Control>()))
                 {
                     if (item is Panel)
                     {

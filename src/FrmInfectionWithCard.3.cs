@@ -1,16 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Medical.Sql;
-using Medical.Model;
-using Medical.Control;
-using Medical.Interface;
-using CommonEMR;
 using DevComponents.DotNetBar;
-using Medical.Resident.PersonCommon;
-using ModuleLib.PaperListAndTerminologySets.DictionarySelector;
-using ModuleLib.PaperListAndTerminologySets;
 using ModuleLib;
-using Medical.CommonInterface;
 using System.Data.OracleClient;
 
 namespace Medical.Resident.Infectious

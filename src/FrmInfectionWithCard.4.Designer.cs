@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 

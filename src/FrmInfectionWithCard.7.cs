@@ -5,17 +5,8 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
-using MilaRex.MedMessage;
-using MilaRex.FrameWork;
-using MilaRex.FrameWork.CaseNumber;
-using MilaRex.Source;
-using MilaRex.Common.Eop;
-using MilaRex.Core;
 
-using EMREditor;
-using MilaRex.Service;
 using System.Data.OracleClient;
-using MilaRex.Common;
 using Newtonsoft.Json;
 namespace Medical.Resident.Infectious
 {

@@ -2,30 +2,11 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using FrameworkUI;
-using FrameworkUI.DataTableExt;
-using Medical.ResidentDan;
 using Medical.Control.DictionarySelector;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 using System.Drawing.Printing;
-using FrameworkUI.Print;
-using FrameworkUI.Shell;
-using Medical.Entity;
-using Medical.PlugIn;
-using Medical.DataQuery;
-using Medical.ResidentCA;
-using Medical.MainFrm;
-using Medical.CustomForm;
 
-using FrameworkUI.Drawing;
-using Medical.Print;
-using Medical.QCCommonIllEntity;
-using Medical.Entity.EMR;
-using Medical.Control.DictionarySelector.Controls;
-using Medical.Control.DictionarySelector.Common;
-using EMREntity;
 namespace Medical.Resident.Infectious
 {
     public partial class FrmInfection : ResidentControl.ResidentControl

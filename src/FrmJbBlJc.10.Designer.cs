@@ -1,9 +1,6 @@
 using DevComponents.DotNetBar;
 using Medical.CA;
-using Medical.Entity;
-using Medical.Resident.Common;
 using Medical.Resident.ResidentControl;
-using Medical.Sys;
 using System;
 using System.Windows.Forms;
 

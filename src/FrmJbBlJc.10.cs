@@ -6,10 +6,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Medical.Model;
-using Medical.Resident.Infectious.HIS.Com;
 using Medical.Resident.ResidentControl;
-using PF.Common;
 
 namespace Medical.Resident.Infectious
 {

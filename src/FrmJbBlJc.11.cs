@@ -2,24 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Data.OracleClient;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
-using DevComponents.Tree;
 using System.Drawing;
-using Medical.Model;
-using EmpClasses;
-using Medical.IService;
-using Medical.Service;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Medical.Resident.ResidentControl;
 using DevComponents.DotNetBar;
-using FS.SOC.Public.Database;
-using ZY.Public.Data;
-using Medical.Str;
 
 namespace Medical.Resident.Infectious
 {

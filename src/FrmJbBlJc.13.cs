@@ -8,8 +8,6 @@ using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 
 using Medical.Resident.ResidentControl;
-using Medical.Resident.Entity;
-using Medical.Resident.ToolService;
 
 namespace Medical.Resident.Infectious
 {

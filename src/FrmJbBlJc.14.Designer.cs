@@ -2,12 +2,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Validator;
 using Medical.Resident.ResidentControl;
 using Editors = DevComponents.Editors;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmJbBlJc : ResidentControl.ResidentControl
     {
         private void InitializeComponentPart25()

@@ -1,16 +1,13 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using System.Drawing;
 using System.Data.OracleClient;
 using Medical.Resident.ResidentControl;
-using Medical.Model;
-using Medical.Controller;
 using ModuleLib;
-using DictionarySelectorEMR;
-using CommonEMR;
-using Medical.Resident.SpecificConsultation.DaiKuan;
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmJbBlJc : ResidentControl.ResidentControl
     {
 				private void InitializeComponentPart39()

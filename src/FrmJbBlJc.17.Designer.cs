@@ -1,40 +1,9 @@
 using System.Drawing;
-using Com.Obsania.Controls;
-using Common;
-using Common.Ctrs;
-using Com.Obsania.iCare.ValueDomain;
-using Com.Obsania.iCare.middletier.HIS;
-using Com.Obsania.iCare.Gui.HIS;
-using Com.Obsania.Utility;
-using Com.Obsania.Utility.keySend;
 using DevComponents.DotNetBar;
-using Com.Obsania.iCare.gui.LIS;
 using DevComponents.Editors;
-using Com.Obsania.GUI_Permission;
 using System.Windows.Forms;
-using Com.Obsania.iCare.gui;
-using Com.Obsania.iCare.ValueDomain.Interface.ResidentDocument;
-using Com.Obsania.iCare.ValueDomain.Interface;
-using Com.Obsania.Blue.Blue_Service;
-using Com.Obsania.iCare.middletier.LIS;
-using Com.Obsania.iCare.middletier.ME;
-using Com.Obsania.Controls.ControlCustomerItem;
-using ControlCustomerItem = Com.Obsania.Controls.ControlCustomerItem.ControlCustomerItem;
 using Medical.Resident.ResidentControl;
 using DevComponents.DotNetBar.Controls;
-using Com.Obsania.Gui_Permission;
-using Com.Obsania.iCare.ValueDomain.Interface.Med;
-using CallMedicalExamination;
-using Com.Obsania.Controls.ControlTemplate;
-using Com.Obsania.iCare.gui.ME.WesternMedicine;
-using Com.Obsania.iCare.middletier.IFO;
-using Com.Obsania.iCare.Gui.Foundation;
-using Com.Obsania.iCare.middletier.WSFWZX.Bio;
-using GARVILIO.Prescription;
-using Com.Obsania.Controls.ControlCustomerItem.TimerReader;
-using DocumentViewTool;
-using DrectProject;
-using Com.Obsania.iCare.presentation;
 
 namespace Medical.Resident.Infectious
 {

@@ -1,17 +1,9 @@
 #region using
 using System.Drawing;
 using System.Windows.Forms;
-using Medical.Controls.SelectItem;
-using Medical.Controls.DropdownItem;
 using DevComponents.DotNetBar.Controls;
-using Medical.Resident.PatientInformation;
 using Medical.Resident.ResidentControl;
 using DevComponents.DotNetBar;
-using Medical.Resident.CommonClass;
-using Medical.Resident.ResidentInterface;
-using DevComponents.DotNetBar.Rendering;
-using Medical.Model;
-using Medical.ComponentEMR.BaseClass;
 
 #endregion
 

@@ -5,25 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
-using MedicalCA;
 using System.Data.OracleClient;
-using Medical.Model;
-using Medical.IDAO;
 using Medical.Control.DictionarySelector;
-using Medical.Control.DictionarySelector.Common;
-using Medical.ServerProxy.Common;
 using DevComponents.Editors;
-using Medical.Resident.Resident;
-using DevComponents.DataGridView;
-using emr.common;
-using MedicalMessageEntity;
-using common;
-using Medical.Common;
-using Medical.Control;
-using Medical.Resident.DialogBoxes.Common;
-using Medical.Resident.DialogBoxes;
-using Medical.Resident.PrintMain.PrintControl;
-using Medical.Resident.ResidentAPI;
 
 namespace Medical.Resident.Infectious
 {

@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar.Editors;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 namespace Medical.Resident.Infectious

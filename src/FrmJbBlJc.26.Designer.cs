@@ -1,13 +1,8 @@
 namespace Medical.Resident.Infectious
 {
-    using CommonLib;
-    using CommonLib.Function;
     using DevComponents.DotNetBar;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
-    using DevComponents.Schedule.Model;
-    using FrameModuleControl;
-    using Medical.Resident.EMRBusiness;
     using Medical.Resident.ResidentControl;
     using System;
     using System.ComponentModel;

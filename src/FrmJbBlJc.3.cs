@@ -3,28 +3,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentUI;
-using Common.DropDown.ViewModel;
-using Medical.Actions.SignOff.View;
-using Medical.Actions.SignOff;
-using Common.DropDown;
 using System.Data.OracleClient;
-using Medical.Data;
-using Medical.Resident.Common;
-using Medical.Actions;
-using Medical.Entity;
-using Medical.Resident.DictionaryLib;
-using Medical.Resident.BasicInformationMaintenance.ViewModel;
-using Medical.Resident.TreatmentProgram.ViewModel;
-using Medical.Resident.BasicInformationMaintenance.View;
-using fastDTGJ;
 
-using Medical.Resident.Rule.Interface;
 
-using Medical.Actions.ICD10;
-using Medical.Resident.ResidentUI.View;
-using Medical.Actions.ICD10.View;
-using Medical.Resident.ViewModel;
 
 namespace Medical.Resident.Infectious
 {

@@ -5,13 +5,6 @@ using System.Windows.Forms;
 using Medical.Resident.ResidentControl;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.EMREntity;
-using Medical.Sql;
-using Medical.Resident;
-using MedicalCA.EmrDecoder;
-using Medical.EMRCom;
-using Medical.HelperClass;
-using MedicalMessageEntity;
 
 namespace Medical.Resident.Infectious
 {

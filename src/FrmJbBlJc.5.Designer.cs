@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Component;
-using Medical.Model;
 using Medical.Resident.ResidentControl;
 #endregion
 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Medical.Resident.ResidentControl;

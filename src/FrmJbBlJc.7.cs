@@ -2,16 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors.ComboTree;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Data.OracleClient;
 using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using Medical.Model;
-using Medical.Resident.Common;
-using Medical.IDAL;
-using Medical.Model.ErrorLog;
 
 namespace Medical.Resident.Infectious
 {

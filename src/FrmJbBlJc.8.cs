@@ -1,24 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Medical.ResidentBase;
-using Medical.Carrier;
-using Medical.ResidentEntity;
-using Medical.Global;
 using System.Drawing.Printing;
-using Medical.DataAccess;
-using MedicalDataMgrEntity;
-using MedicalRisedQueryEntity;
-using MedicalDataMgrEnum;
-using Medical.ResidentBusLogicEMR;
 using System.Drawing.Imaging;
-using Medical.Control;
-using MedicalSetEntity;
-using Medical.PlatForm;
-using Medical.Resident.rsscommon;
-using MedicalDictionaryEntity;
 
 namespace Medical.Resident.Infectious
 {

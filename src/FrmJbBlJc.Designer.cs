@@ -16,57 +16,19 @@ namespace Medical.Resident.Infectious
         #region 变量
 
         #region DevComponents.DotNetBar
-        private DevComponents.DotNetBar.ButtonItem btnBack;
-        private DevComponents.DotNetBar.ButtonItem btnAudit;
-        private DevComponents.DotNetBar.ButtonItem buttonItem4;
-        private DevComponents.DotNetBar.TabControl tabControl1;
-        private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
-        private DevComponents.DotNetBar.PanelEx panelEx1;
-        private DevComponents.DotNetBar.TabItem tabItem1;
-        private GroupBox groupBox2;
         private Label label7;
-        private Panel panel18;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkPTBL00;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkJZBL00;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkWZBL00;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkBWBL00;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkSWBL00;
-        private DevComponents.DotNetBar.LabelX labelX93;
-        private Panel panel17;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtQtJwbs;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs08;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs07;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs06;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs05;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs04;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs03;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs02;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkjwbs01;
-        private DevComponents.DotNetBar.LabelX labelX22;
-        private Panel panel16;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkswglr03;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkswglr02;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkswglr01;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkswglr99;
-        private DevComponents.DotNetBar.LabelX labelX20;
-        private Panel panel10;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkbgljb;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkzdgljb;
-        private DevComponents.DotNetBar.LabelX labelX2;
-        private ComboBoxEx cmbSelect;
-        private GroupBox groupBox5;
-        private Panel panel7;
-        private DevComponents.DotNetBar.LabelX labelX7;
-        private Panel panel3;
         private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX5;
         private DevComponents.DotNetBar.Controls.TextBoxX txtKPYS01;
         private DevComponents.Editors.DateTimeAdv.DateTimeInput txtKPRQ01;
         private DevComponents.DotNetBar.LabelX labelX22211;
-        private DevComponents.DotNetBar.LabelX labelX6;
         private DevComponents.DotNetBar.Controls.TextBoxX txtBLMD01;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbBLLB01;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtKPBH01;
-        private DevComponents.DotNetBar.LabelX labelX66;
 		private DevComponents.DotNetBar.Controls.TextBoxX txtKPBH00;
 		private DevComponents.Editors.DateTimeAdv.MonthCalendarAdv monthCalendarAdv1;
         #endregion

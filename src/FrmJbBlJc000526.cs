@@ -4,19 +4,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using Medical.Model;
 
-using Medical;
 using System.Drawing.Imaging;
 using System.Data.OleDb;
-using Medical.Entity;
-using Medical.Model.basic;
-using Medical;
-using Medical;
-using Medical.ServiceReference.AdvancedDirectives;
-using Custom.Popedom;
 using DevComponents.Editors.DateTimeAdv;
-using Medical.Resident;
 using Medical.Resident.ResidentControl;
 namespace Medical.Resident.Infectious
 {

@@ -6,11 +6,9 @@ using System.Text;
 using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Common.Util;
-using Medical.Entity.Emr;
 using DevComponents.DotNetBar;
 using Medical.Entity.Common;
 using Medical.Common.Handler;
-using Medical.UI;
 
 
 namespace Medical.Resident.Infectious

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Entity;
-using Lib.Bll;
 using Medical.Resident.Infectious.Properties;
 namespace Medical.Resident.Infectious
 {

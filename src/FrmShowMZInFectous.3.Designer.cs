@@ -3,6 +3,7 @@ using DevComponents.DotNetBar;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
 	public partial class FrmShowMZInFectous : Form
 	{
 		#region Designer

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using ResidentEntity;
-using Medical.CrdopCaseReport;
 using DevComponents.DotNetBar.Controls;
 
 namespace Medical.Resident.Infectious

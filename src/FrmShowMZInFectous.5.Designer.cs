@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 using F8Bar = DevComponents.DotNetBar;
 using BCDev = DevComponents.DotNetBar;

@@ -8,6 +8,7 @@ using Medical.Common.Data;
 using Medical.Common.Util;
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmShowMZInFectous : Form
     {
         private DevComponents.DotNetBar.Bar bar2;

@@ -1,4 +1,3 @@
-using Medical.Model;
 using System.Drawing;
 using System.Windows.Forms.VisualStyles;  
 using Newtonsoft.Json;
@@ -7,6 +6,7 @@ using System.Windows.Forms;
 using Application = System.Windows.Forms.Application;
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class FrmYsSyxBl : ResidentControl.ResidentControl
 		{
         private void InitializeComponentPart7()

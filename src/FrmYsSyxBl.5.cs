@@ -3,11 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
-using Medical.Entity;
 using System.Web;
 using Newtonsoft.Json;
-using Medical.Controller;
-using Resident.Entity;
 
 namespace Medical.Resident.Infectious
 {

@@ -1,10 +1,7 @@
 namespace Medical.Resident.Infectious
 {
-    using DevComponents.Components;
     using DevComponents.DotNetBar;
     using DevComponents.Editors;
-    using DevComponents.Schedule;
-    using Medical.Model;
     using Medical.Resident.ResidentControl;
     using ModuleLib;
     using System.ComponentModel;

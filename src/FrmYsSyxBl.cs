@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Medical.Resident.ResidentControl;
-using ModuleLib.BLLL;
 
 namespace Medical.Resident.Infectious
 {

@@ -3,15 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Medical.Entity;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.Data.OracleClient;
-using Lib.SqlServerDAL;
-using Lib.Bll;
-using Lib.LogManager;
-using Lib.Msg;
-using Lib.Bll.Common;
 using DevComponents.DotNetBar;
 using Medical.Resident.Infectious.Properties;
 namespace Medical.Resident.Infectious

@@ -3,7 +3,6 @@ using  System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Drawing;
-using PatGroupsEntity;
 
 namespace Medical.Resident.Infectious
 { 

@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using System.Drawing;
-using DevComponents.DotNetBar.Rendering;
 using System.Windows.Forms;
 
 namespace Medical.Resident.Infectious

@@ -94,7 +94,7 @@ namespace Medical.Resident.Infectious
                     }
                     else
                     {
-                        // CheckIDCard codes 1–4 each stop with their own message. Any other code
+                        // CheckIDCard codes 1–5 each stop with their own message. Any other code
                         // lets the number through.
                         if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 1)
                         {
@@ -124,7 +124,7 @@ namespace Medical.Resident.Infectious
                             isSaved = false;
                             return;
                         }
-                        else if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 4)
+                        else if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 5)
                         {
                             txtSFZH00.Focus();
                             System.Windows.Forms.MessageBox.Show("病人身份证验证码错误", "传染病登记", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
@@ -1466,10 +1466,10 @@ namespace Medical.Resident.Infectious
                     }
                 }
                 #endregion
-                // Judge_CRBDJ reloads the card list for the patient, and isSaveButton is set on
-                // both sides of that call.
+                // Judge_CRBDJ reloads the patient's cards of the report kind just saved, and
+                // isSaveButton is set on both sides of that call.
                 isSaveButton = true;
-                Judge_CRBDJ(gsCRZYID, "1", true);
+                Judge_CRBDJ(gsCRZYID, bglxValue, true);
                 isSaveButton = true;
 
                 // After the reload, the earlier selection is put back. If nothing was selected

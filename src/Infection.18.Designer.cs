@@ -3,32 +3,11 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using System.Data.OracleClient;
-using Medical.Resident.Common;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.BasicInfoSet;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Resident.NurseDocument;
-using Medical.Resident.XMLRecord;
-using FlowSheetItemTemplate;
-using LabAnalysis;
 using DevComponents.Editors.DateTimeAdv;
-using Medical.DictionaryTableItem;
-using Medical.Resident.DataAccess;
-using Medical.Resident.Entity;
-using Medical.Resident.RecordViewer;
-using Medical.Resident.DocumentEditor;
-using DevComponents.AdvTree;
-using DevComponents.Schedule.Model;
-using Medical.Resident.PhoneSet;
-using Medical.Resident.OrderManagement;
-using Medical.Resident.NurseSet;
-using Medical.Resident.DictionarySet;
-using Medical.DictionarySearch;
-using StrokeEditor;
-using Medical.Resident.Schedule;
-using Medical.Resident.ResidentEMR; 
 
 namespace Medical.Resident.Infectious
 {

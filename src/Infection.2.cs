@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using CommonEntityEMR;
 using DevComponents.DotNetBar;
 using ModuleLib;
-using ResidentEntity;
-using CommonEMR;
 
 namespace Medical.Resident.Infectious
 {

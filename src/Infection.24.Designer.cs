@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

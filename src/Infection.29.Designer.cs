@@ -4,19 +4,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using FastReport;
-using MilaRex.Core;
-using MilaRex.Service;
 using System.Data.OracleClient;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using Medical.CA;
-using Medical.DictionarySelectEMR;
 using DevComponents.DotNetBar.Controls;
-using MilaRex.Common.Eop;
-using MilaRex.FormLib.Component;
-using MilaRex.FormLib.Element;
-using DevComponents.DotNetBar.Rendering;
-using MilaRex;
 
 namespace Medical.Resident.Infectious
 {

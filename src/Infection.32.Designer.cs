@@ -1,15 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonEntityEMR;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.CommonMethod;
-using Medical.Common;
-using Medical.Resident.ResidentControl.Method;
-using MedicalCAEntity;
-using MedicalMessageEntity;
-using ResidentEntity;
 
 namespace Medical.Resident.Infectious
 {

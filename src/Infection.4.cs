@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medical.Resident.Entity;
 using Medical.Resident.ResidentControl;
-using PinyinConvertHelper;
-using Medical.Resident.Infectious.OverhouseInfo;
 
 namespace Medical.Resident.Infectious
 {

@@ -2,20 +2,9 @@ using System;
 using DevComponents.DotNetBar;
 using System.Collections.Generic;
 using System.Drawing;
-using Medical.Model;
-using Medical.Model.Clinic.Emrs;
 using System.Windows.Forms;
-using Medical;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Controls;
-using Medical.Emredialog;
-using Medical.Emrdialog;
 using System.Drawing.Printing;
-using Medical.Emrcpoe;
-using BP.EMREditor;
-using Emrlog;
-using IR2008emr;
-using static Medical.InterfaceEMR.SetMotherBaby;
 
 namespace Medical.Resident.Infectious
 {

@@ -3,16 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.OracleClient;
-using MilaRex.Core;
-using EMRDBLib;
-using MilaRex.FrameWork.WinForm.Plugin;
-using MilaRex.Common.Eop;
-using MilaRex.FrameWork.Log;
-using MilaRex.Core.ArchivesManage;
-using MilaRex.Core.MainEmrPad;
-using MilaRex.Resources;
-using MilaRex.Service;
-using MilaRex.Common;
 using System.Data.OleDb;
 
 namespace Medical.Resident.Infectious

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using Medical.Resident.EditCalendar;
 using Medical.Resident.ResidentControl;
 using Newtonsoft.Json;
 

@@ -1,17 +1,8 @@
 using System;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using Medical.Resident.ResidentEntity;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.CommonObject;
 using System.Windows.Forms;
-using Medical.Resident.Utility;
-using Medical.Resident.ResidentCommon;
-using Medical.Resident.CommonLibrary;
-using Medical.Resident.Utility.ControlVisibleUtil;
-using Medical.Resident.Utility.SearchUtil;
-using Medical.Resident.CommonControl;
-using Medical.Resident.Utility.ErrorUtil;
 
 namespace Medical.Resident.Infectious
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonEMR.FacadeFactory;
 using Medical.Resident.ResidentControl;
-using EMRDBLib;
-using EMREditor;
 using FastReport;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

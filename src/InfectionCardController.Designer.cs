@@ -4,26 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Medical.Common;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentUtility.CommonInfo;
-using Medical.Control;
 using Medical.Control.DictionarySelector;
-using Medical.Control.Controls.Button;
-using Medical.Control.Controls.Label;
-using Medical.Control.Controls.TextBox;
-using Medical.Control.Controls.Toolbar;
-using Medical.Control.TextEdit;
-using Medical.Control.TextEdit.ComboxList;
-using Medical.Control.DynDictionary;
-using Medical.Control.Controls.DateTime;
-using Medical.Control.Controls.Groupbox;
-using Medical.Control.Controls.CheckBoxs;
-using Medical.Control.Controls.Toolstrip;
-using Medical.Control.Controls.DataGridView;
 
-using CommonFun = Medical.Resident.ResidentUtility.CommonFunction;
-using CommonPublicFun = Medical.Public.PublicUtility.CommonFunction;
 #endregion
 
 

@@ -3,29 +3,20 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using DevComponents.AdvTree;
 
-using Medical.Control;
-using Medical.Entity;
-using Medical.Model;
-using Medical.DataAccess;
-using Medical.Resident;
 using Medical.Resident.ResidentControl;
 using Medical.Entity.Common;
-using Medical.Common;
-using CommonCtrl;
 using Medical.Common.Util;
 using Medical.Common.Data;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 #endregion
  
 namespace Medical.Resident.Infectious
 {
-    public partial class Infection:ResidentControl.ResidentControl
+    using Control = System.Windows.Forms.Control;
+    public partial class InfectionNew:ResidentControl.ResidentControl
     {
         #region 字段属性
 

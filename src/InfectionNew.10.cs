@@ -1,16 +1,10 @@
 using Medical.Resident.ResidentControl;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonEntityEMR;
-using CommonEMR;
-using Medical.Server;
 using DevComponents.DotNetBar;
-using Medical.Audit;
 using DevComponents.Editors;
 using System.Xml.Serialization;
-using mshtml;
 using Newtonsoft.Json;
-using Medical.ResidentEntity;
 
 
 

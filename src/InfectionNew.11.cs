@@ -3,7 +3,6 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
-using ResidentEntity;
 
 #endregion
 

@@ -1,17 +1,10 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Medical.Model;
 using Medical.Resident.ResidentControl;
 using DevComponents.DotNetBar;
-using Medical.Control;
 using System.Drawing;
-using Medical.IDDocumentService;
 using Newtonsoft.Json;
-using Medical;
-using Medical.ViewModel;
-using Medical.Service;
 using Newtonsoft.Json.Linq;
-using Medical.Framework;
 
 namespace Medical.Resident.Infectious
 {

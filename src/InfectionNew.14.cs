@@ -1,22 +1,12 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Common;
 using Medical.Common.Data;
 using Medical.Common.Handler;
 using Medical.Common.MessageShow;
 using Medical.Common.Util;
-using Medical.Entity;
 using Medical.Entity.Common;
-using Medical.Entity.Entity;
-using Medical.Resident.Infectious.Model;
 using ModuleLib;
-using ModuleLib.AdvanceUI;
 using ModuleLib.Creator;
-using ModuleLib.Handler;
-using ModuleLib.Util;
-using ModuleLib.WCFClient;
-using Resident.Component;
-using Resident.ResidentControl;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,14 +25,7 @@ namespace Medical.Resident.Infectious
 
         #region 全局变量
 
-        public event EventHandler TabStripMouseDoubleClick;
-        List<CheckBoxX> bdList = new List<CheckBoxX>();
-        List<CheckBoxX> tjList = new List<CheckBoxX>();
-        List<CheckBoxX> ljList = new List<CheckBoxX>();
-        List<CheckBoxX> fjhList = new List<CheckBoxX>();
-        List<CheckBoxX> shList = new List<CheckBoxX>();
-        List<CheckBoxX> lbList = new List<CheckBoxX>();
-        List<CheckBoxX> njList = new List<CheckBoxX>();
+        public event EventHandler TabStripMouseDoubleClick { add { bw += value; } remove { bw -= value; } }
         MedicalCaseHandler medicalCaseHandler = new MedicalCaseHandler();
         InpatientEntity inpatient = null;
         InpatientHandler inpatientHandler = new InpatientHandler();
@@ -81,7 +64,6 @@ namespace Medical.Resident.Infectious
 
         bool isSaved = true;//是否已经选择保存新增一条记录 ，或切换到其他界面 不删除新增的一条空白记录
 
-        string strChecked = string.Empty;  //动态添加的checkbox相关判断是否有选中
 
         public string operateState = "";
 

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar.Controls;
 
 using Medical.Common.Util;
 using Medical.Common.Data;
-using Medical.Common.Controls;
 
 namespace Medical.Resident.Infectious
 {

@@ -128,7 +128,7 @@ namespace Medical.Resident.Infectious
                             MessageBox.Show("病人身份证生日格式错误", "传染病登记", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        else if (cmbZjlx.SelectedValue.ToString() == "身份证" && Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 4)
+                        else if (cmbZjlx.SelectedValue.ToString() == "身份证" && Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 5)
                         {
                             txtSFZH00.Focus();
                             MessageBox.Show("病人身份证验证码错误", "传染病登记", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1560,11 +1560,11 @@ namespace Medical.Resident.Infectious
                         //判断是修改还是新增
                         if (xdModel.FKID00 == 0)
                         {
-                            ys_crbfkBll.Add(xdModel);
+                            kh.Add(xdModel);
                         }
                         else
                         {
-                            ys_crbfkBll.Update(xdModel);
+                            kh.Update(xdModel);
                         }
                     }
                     catch (Exception errXXX)
@@ -1592,11 +1592,11 @@ namespace Medical.Resident.Infectious
                         xdModel.MZZYBZ = "1";
                         if (xdModel.FKID00 == 0)
                         {
-                            ys_crbfkBll.Add(xdModel);
+                            kh.Add(xdModel);
                         }
                         else
                         {
-                            ys_crbfkBll.Update(xdModel);
+                            kh.Update(xdModel);
                         }
                     }
                     catch (Exception errSS)

@@ -8,7 +8,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Medical.Common.Data;
 using Medical.Common.Util;
-using Medical.Common.Util.EMREnum;
 using Medical.Control.DictionarySelector;
 using Medical.Entity.Common;
 using Medical.Resident.ResidentControl;
@@ -16,6 +15,7 @@ using Newtonsoft.Json;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class InfectionNew : ResidentControl.ResidentControl
     {
         /// <summary>

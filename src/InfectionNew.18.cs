@@ -9,25 +9,16 @@ using System.Data;
 using Newtonsoft.Json;
 
 using FastReport;
-using FastReport.Data;
 
-using Medical.Entity;
-using Medical.Model;
 using Medical.Entity.Common;
-using Medical.Entity.THIS;
-using Medical.Resident.Entity;
-using Medical.Nurse.Common;
-using Medical.Entity.Nurse;
 
-using Medical.Common.AttributePlug;
 using Medical.Common.Data;
 using Medical.Common.MessageShow;
-using Medical.Common.SocketService;
 using Medical.Common.Util;
-using Medical.Common.CA;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class InfectionNew : Medical.Resident.ResidentControl.ResidentControl
     {
         #region 传染附卡

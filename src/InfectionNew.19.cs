@@ -4,30 +4,26 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Medical.Common;
 using Medical.Common.Data;
 using Medical.Common.MessageShow;
 using Medical.Entity.Common;
 using Medical.Entity.MessageManager;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentControl.Parameter;
 using Medical.Common.Util;
 using DevComponents.DotNetBar.Controls;
 
 using System.IO;
 using Medical.CA;
-using Medical.Entity.Com_Resource.Cardread;
 
 using FastReport;
-using Medical.Tools.Util;
 using System.Threading;
 using System.Timers;
-using Medical.Entity;
 using Fr3printf;
 using System.Xml.Schema;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class InfectionNew : ResidentControl.ResidentControl
     {
         private void chbRQLB19_CheckedChanged(object sender, EventArgs e)

@@ -5,22 +5,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 
-using Medical;
-using Medical.Resident;
-using Medical.Resident.Calculation;
-using Medical.Resident.Emr;
-using Medical.Resident.Evaluation;
-using Medical.Resident.Function;
-using Medical.Resident.Function.Licy;
-using Medical.Resident.Images;
-using Medical.Resident.Infectious.OutEntity;
-using Medical.Resident.Infectious.RestService;
-using Medical.Resident.Interface;
-using Medical.Resident.MedicalFormStateSystem;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentGlobal;
-using Medical.Resident.ResidentTree;
-using Medical.Resident.Generic;
 
 namespace Medical.Resident.Infectious
 {

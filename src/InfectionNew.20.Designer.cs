@@ -2,14 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using FrameWork.BaseControl;
 using Medical.Resident.ResidentControl;
-using FrameWork.BaseForm;
-using FrameWork.UICommon;
-using Medical.Common;
-using Medical.ControlLib;
-using Medical.Entity;
-using Medical.Resident.BaseCollectInfoControl;
 
 namespace Medical.Resident.Infectious
 {

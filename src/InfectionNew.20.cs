@@ -3,18 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Entity.Common;
-using Medical.Entity.EntityForInterface;
-using Medical.UI.Main;
 using System.Text;
 using Medical.Resident.ResidentControl;
-using Medical.Entity;
-using Medical.Resident.Common;
-using Medical.Resident;
 using Medical.Common.Util;
 using Newtonsoft.Json;
-using Medical.UI.Business;
-using Medical.Entity.SigntureCA;
-using Medical.UI.Common;
 
 
 namespace Medical.Resident.Infectious

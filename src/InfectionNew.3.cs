@@ -2,73 +2,26 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Evnerio.EMR;
-using Evnerio.EMR.DB.Form;
-using Evnerio.EMR.DB.User;
 
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.PropertyGridEx;
 
-using EFWCoreLib.CoreFrame.DbProvider.Interface;
 
 using Medical.Resident.ResidentControl;
-using Medical.Basic.Base;
-using Medical.Basic.Base.Control;
-using Medical.Basic.Base.UserControl;
 using System.Data.OracleClient;
-using CommonEMR.PatientBrowser;
-using EFWCoreLib.CoreFrame.DbProvider;
-using DictionarySelectorEMR;
-using MedicalCA.EMR.Base.Response.Control;
-using EMREPR.Base.Response;
-using ModuleLib.FormBLS;
-using EFWCoreLib.CoreFrame.BusinessProcess.Multi.Entity;
-using EFWCoreLib.CoreFrame.BusinessProcess.Multi.Service;
 
-using Medical.Basic.Base.Class;
-using Medical.Basic.Base.Messages;
-using Medical.Basic.Base.Entity;
-using Medical.Resident.BaseClass;
-using Medical.Resident.BaseForm;
 using Medical.Resident.Infectious;
-using Medical.Basic.Interface;
-using Medical.Patient.Browser;
-using Medical.Resident.BaseUserControl.GeToUi;
-using Medical.Basic.Interface.Control;
-using Medical.Basic.Define;
-using CCEntity;
-using ResidentEntity;
-using Medical.Resident;
 
-using MedicalCA.Service.GeToUi;
-using MedicalCA.Service.CA;
-using MedicalCA.EMR.Base.Common.Dictionary;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.Controls;
-using CommonEMR;
 
-using Evnerio.EMR.DB.BASICDATA;
-using MedicalCA.EMR.Base.Common;
 
-using CommonEntityEMR;
 using System.Globalization;
-using MedicalCA.EMR.Base.Response;
 
-using EntityE6;
 
 using Newtonsoft.Json;
 
-using MedicalMessageService.SendMessageService;
 
-using Common;
-using MedicalMessageEntity;
-using Medical.Patient.Info.Baby.InUneventful;
-using SRXMCC;
 using System.Data.OleDb;
-using Medical.Patient.Info;
-using MedicalMessageEntity.MultReademDomain;
-using Medical.Patient.Info.Review;
-using Medical.Patient.Browser.Entity;
 
 namespace Medical.Resident.Infectious
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.OracleClient;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medical.ComBusiness;
 using Medical.Resident.ResidentControl;
 
 namespace Medical.Resident.Infectious

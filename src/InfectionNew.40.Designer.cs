@@ -7,15 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Medical.CA;
-using Medical.Residnet;
-using Medical.UI.Framework.Class;
-using Medical.UI.Framework.PropertyControls;
-using Medical.UI.Framework.UserControls;
 using Medical.Resident.ResidentControl;
-using Mosaic;
-using Service.Medical.Common;
-using Service.Medical.CommonTableAdapters;
-using Service.Medical.Maintenance.ResidentTableAdapters;
 
 namespace Medical.Resident.Infectious
 {

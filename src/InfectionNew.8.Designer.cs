@@ -1,4 +1,3 @@
-using Common.Utils;
 using DevComponents.DotNetBar;
 using System.Drawing;
 using System.Windows.Forms;

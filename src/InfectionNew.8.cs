@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Controls;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     public partial class InfectionNew : ResidentControl.ResidentControl
     {
         /// <summary>

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using Medical.Resident.ResidentControl;
-using Frame.Log;
-using Frame.Report;
 using Medical.CA;
 using DevComponents.DotNetBar;
-using Medical;
 
 
 namespace Medical.Resident.Infectious

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Controls;
 
 using System.Data.OracleClient;
 
-using CommonEMR;
 
 
 namespace Medical.Resident.Infectious

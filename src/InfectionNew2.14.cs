@@ -3,12 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.DAO;
 using DevComponents.DotNetBar.Controls;
-using Medical.Resident.Dialog;
-using Medical.Entity;
-using PToolsEMR.Src.ResidentHealthMIS;
-using Medical.FieldHelper;
 using System.Security.Cryptography;
 
 namespace Medical.Resident.Infectious

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
-using Medical.Util;
-using ResidentEntity;
 
 namespace Medical.Resident.Infectious
 {

@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.Data;
-using Business;
-using DevComponents.DotNetBar.Schedule;
 using DevComponents.DotNetBar.Controls;
 using Medical.Resident.ResidentControl;
 

@@ -3,13 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using Medical.Function;
-using Medical.ConstantData;
-using Medical.ServerProxy.Doctorstation;
-using Medical.Model;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.PublicData;
-using Medical.ServerProxy.ResidentTask;
 
 
 namespace Medical.Resident.Infectious

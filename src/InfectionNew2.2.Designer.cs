@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Common.Ctrs.DLG;
 
 namespace Medical.Resident.Infectious
 {

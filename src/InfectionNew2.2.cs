@@ -4,7 +4,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
-using Medical.Common;
 using Medical.Entity.Common;
 using Medical.Common.Data;
 using Medical.Common.MessageShow;
@@ -13,19 +12,13 @@ using Medical.Resident.ResidentControl;
 using Medical.Common.Handler;
 using System.Collections;
 using System.Data.OracleClient;
-using Medical.Control.Message;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Medical.Control.DictionarySelector.Dialog;
-using Medical.Control.Prescription;
-using Medical.Entity.Common.Prescription;
 using Newtonsoft.Json;
-using Medical.Common.Core;
-using Medical.Common.Enum;
 using Fr3printf;
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 传染病登记
     /// </summary>
@@ -146,7 +139,7 @@ namespace Medical.Resident.Infectious
                                 MessageBox.Show("病人身份证生日格式错误", "传染病登记", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
                             }
-                            if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 4)
+                            if (Infectious.CheckIDCard(txtSFZH00.Text.Trim()) == 5)
                             {
                                 txtSFZH00.Focus();
                                 MessageBox.Show("病人身份证验证码错误", "传染病登记", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Layout;
 using DevComponents.Editors;
-using DevComponents.AdvTree;
 
 namespace Medical.Resident.Infectious
 {

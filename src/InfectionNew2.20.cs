@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Medical.BLL;
 using Medical.Resident.ResidentControl;
-using PubLib.Helper;
-using PubLib.ModelHelper;
 using Newtonsoft.Json;
 using DevComponents.DotNetBar;
 using System.Drawing.Imaging;

@@ -1,11 +1,7 @@
-using Medical.Model;
-using Helper;
-using Check = Helper.Check;
 using Medical.Resident.ResidentControl;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using MetaData = Medical.Check.MetaData;
 namespace Medical.Resident.Infectious
 {
     public partial class InfectionNew2 : ResidentControl.ResidentControl

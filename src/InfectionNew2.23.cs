@@ -1,41 +1,15 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Drawing;
-using Entity.CommonEntity;
-using Entity.MedicalDictionaryEntity;
-using Entity.MedicalResidentEntity;
+using DevComponents.DotNetBar.Controls;
 using FastReport;
-using FastReport.Data;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentCustomControl;
-using Medical.Resident.ResidentFrm.CasePage;
-using Medical.Resident.ResidentFrm.EmptyFrom;
-using Plugin.CAInterface;
-using Plugin.CommonControls;
-using Plugin.DictionarySelectorEMR;
-using Plugin.DropDownEditor;
-using Plugin.GridCell;
-using Plugin.MedicalMessageEntity;
-using Plugin.ModuleInterface;
-using Plugin.ModuleLib;
-using Plugin.PathCommon;
-using Plugin.Program;
-using Plugin.UIForma;
-using Plugin.UIHelper;
-using Plugin.UserControlFrm;
-using Plugin.ZYLis;
-using Sy.FrmMessage;
-using Sy.Resident;
-using Sy.Resident.Element;
-using Sy.Resident.Tool;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using UtilityLeader;
 
 namespace Medical.Resident.Infectious
 {
-	public partial class InfectionNew2 : ResidentControl
+	using Control = System.Windows.Forms.Control;
+	public partial class InfectionNew2 : Medical.Resident.ResidentControl.ResidentControl
 	{
 		/// <summary>
 		/// Result choices start unchecked and disabled, drawn as radio buttons; only the method

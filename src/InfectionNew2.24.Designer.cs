@@ -3,7 +3,6 @@ using DevComponents.DotNetBar;
 using Medical.Resident.ResidentControl;
 using System.Drawing;
 using DevComponents.Editors;
-using Medical.Controls;
 
 namespace Medical.Resident.Infectious
 {

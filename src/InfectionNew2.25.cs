@@ -5,9 +5,6 @@ using System.Drawing;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DocumentManagement;
-using MilaRex.Common.Eop;
-using EPRSave;
 using Newtonsoft.Json;
 using Medical.Resident.ResidentControl;
 

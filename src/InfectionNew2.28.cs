@@ -2,15 +2,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.DAO;
-using DiagnoseConsts = Zendenor.ResidentEntity.Resident.ResidentDiagnoseConsts;
-using Zendenor.ModuleLib.Tools;
 using DevComponents.DotNetBar;
-using Zendenor.CommonEMR.EMRHelper;
-using DictionarySelector;
-using Zendenor.MedicalMessage.Entity;
-using MedicalMessage.EMR.Helper;
-using Garroto.EMROpenAPI.Common;
 
 namespace Medical.Resident.Infectious
 {

@@ -9,14 +9,10 @@ using FastReport;
 using Medical.Common.Util;
 using System.Data.OracleClient;
 using DevComponents.DotNetBar;
-using Medical.Common.UI;
 using System.Xml;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Fr3printf;
-using WebEntity.MedicalEntity;
-using WebBLL.MedicalWebBLL;
-using DevComponents.DotNetBar.Metro;
 
 namespace Medical.Resident.Infectious
 {

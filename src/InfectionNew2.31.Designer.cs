@@ -2,14 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms; 
 using DevComponents.DotNetBar; 
-using Library;
-using Medical.Model;
 using Medical.Resident.ResidentControl;
-using Medical.Resident.ResidentHave;
-using Medical.Resident.ResidentInspection;
-using Medical.Resident.ResidentMedicine;
-using Medical.Resident.ResidentOperation;
-using Medical.Resident.HomePage;
 
 
 namespace Medical.Resident.Infectious

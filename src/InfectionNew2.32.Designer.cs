@@ -3,17 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.EMR;
-using Medical.Resident.Common;
 using Medical.Resident.ResidentControl;
-using Medical.SendMessage;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using Medical.Resident.ResidentControl;
-using Medical.EMR;
 namespace Medical.Resident.Infectious
 {
     public partial class InfectionNew2 : ResidentControl.ResidentControl

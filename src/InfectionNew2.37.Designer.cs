@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using Drectories;
 using Medical.Resident.ResidentControl;
 namespace Medical.Resident.Infectious
 {

@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Entity.Common;
 using Medical.Common.MessageShow;
-using Medical.Common.Control;
-using Medical.Common.Config;
 using Medical.Common.Util;
 using DevComponents.DotNetBar.Controls;
-using Medical.Entity.Resident.Infections;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 本程序适用于各市传染病报卡
     /// </summary>

@@ -1,4 +1,3 @@
-using Common;
 
 namespace Medical.Resident.Infectious
 {

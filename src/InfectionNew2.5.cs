@@ -3,29 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Common.Assist;
-using Medical.Common.Dialog;
-using Medical.Common.Service;
 using Medical.Common.Util;
-using Medical.Resident.Control;
-using Medical.Entity.Resident;
-using Medical.Resident.EditorData;
 using Medical.Common.Data;
 using System.Data;
 using System.Data.OracleClient;
 using Newtonsoft.Json;
-using Medical.Resident.Dialog;
-using MedicalResidentEntity;
-using Medical.EntLib;
-using MedicalResident.ClientLib.BusinessLib;
-using MedicalResident.ClientLib.BusinessLib.ResidentMeetings;
-using MedicalCA;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// InfectionNew
     /// </summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 
 
 namespace Medical.Resident.Infectious

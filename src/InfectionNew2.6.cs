@@ -10,6 +10,7 @@ using Medical.Common.Util;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 中等职业学校学生传染病报告卡
     /// </summary>

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System.Data.OracleClient;
 using System.Windows.Forms;
 using System.Drawing;

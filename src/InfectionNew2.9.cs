@@ -2,24 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Schedule;
-using DevComponents.DotNetBar.Command;
 using Medical.Resident.ResidentControl;
-using Medical.Entity;
-using Medical.Entity.Resident;
-using Medical.Entity.Resident.Query;
-using Medical.Entity.Resident.Common;
-using Medical.Entity.Resident.Model;
-using Medical.Entity.Resident.Print;
-using Medical.Emr;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Medical.ResidentBusiness;
-using Medical.ResidentBusiness.Common;
-using Medical.Entity.EMR;
 using Medical.CA;
-using Medical.Resident.EMRProbationCase.Firstpage;
-using Medical.Resident.EMRProbationCase.Common;
 namespace Medical.Resident.Infectious
 {
     /// <summary>

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     partial class InfectionNew2
     {
         #region 窗体代码

@@ -1,35 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EMRDBLib;
-using Common;
 using Medical.Resident.ResidentControl;
-using ControlLib;
-using MilaRex.Service;
 using System.Data.SqlClient;
-using MilaRex.FrameWork.WinForm.Plugin;
-using MilaRex.Core;
-using MilaRex.Common.Eop;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
-using Dalravik;
-using Dalravik.PreView;
-using Dalravik.Resident;
-using MilaRex.FrameWork.WinForm.Forms;
-using CefSharp.WinForms;
 using Newtonsoft.Json.Linq;
-using CefSharp;
-using MilaRex.FrameWork.Log;
-using MilaRex.FrameWork.xEditor;
-using MilaRex.FrameWork.WinForm.Controls;
-using MilaRex.Wordbook;
 using Newtonsoft.Json;
-using EMREditor;
-using MilaRex.FrameWork.ActiveXPlus;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Rendering;
-using MilaRex.FrameWork.WinForm.Controls.CustomControls; 
 namespace Medical.Resident.Infectious
 {
     public partial class InfectionNew2 : ResidentControl.ResidentControl

@@ -17,6 +17,7 @@ using System.Text.RegularExpressions;
 
 namespace Medical.Resident.Infectious
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 感染
     /// </summary>

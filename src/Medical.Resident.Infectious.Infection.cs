@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonAPI;
 using Medical.Resident.ResidentControl;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -461,6 +461,59 @@ namespace Medical.Resident.Infectious
 
         }
 
+        /// <summary>
+        ///签名数据状态查询（rmsg/retinf：网关状态与信息，dealstatus：签名处理状态）
+        /// </summary>
+        /// <returns></returns>
+      public OutPutDataCA SearchQdsjzt(string Qmsjid)
+        {
+
+            OutPutDataCA op = new OutPutDataCA();
+            try
+            {
+                if (SystemUtil.GetSystemParameter("ZS_YWQRWGDZ", "N") == "N")
+                {
+                    return null;
+                }
+
+                string url = SystemUtil.GetSystemParameter("ZS_YWQRWGDZ") + "/gateway/recipe/querySignDataByUniqueId";
+
+                JObject allJson = new JObject();
+                JObject head = new JObject();
+                head.Add("clientId", SystemUtil.GetSystemParameter("ZS_YWQRWGCSBS", "N"));
+                allJson.Add("head", head);
+
+                JObject body = new JObject();
+                body.Add("uniqueId", Qmsjid);
+                allJson.Add("body", body);
+
+                LogHelper.Info(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 发送:") + allJson.ToString());
+
+                string js = HttpPost(url, allJson.ToString(), null, "application/json");
+                LogHelper.Info(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 返回:") + js);
+
+                JObject canshu = JsonConvert.DeserializeObject<JObject>(js);
+                op.BeanMap.Add("rmsg", canshu["status"].ToString());
+                op.BeanMap.Add("retinf", Convert.ToString(canshu["message"]));
+                if ("0".Equals(canshu["status"].ToString()))
+                {
+                    JObject data = JsonConvert.DeserializeObject<JObject>(canshu["data"].ToString());
+                    op.BeanMap.Add("dealstatus", data["status"].ToString());
+                }
+            }
+            catch (ServiceException se)
+            {
+                throw se;
+            }
+            catch (Exception e)
+            {
+                LogHelper.Info(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 错误:") + e.ToString());
+            }
+
+            return op;
+
+        }
+
 
 
         /// <summary>
