@@ -30,14 +30,16 @@ setsid mariadbd --no-defaults --user=root --datadir="$DIR/data" --bind-address=1
   --sql-mode=ORACLE --lower-case-table-names=1 \
   --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci </dev/null >/dev/null 2>&1 &
 PID=$!
+trap 'kill $PID 2>/dev/null; rm -rf "$DIR"' ERR   # a failed start leaves no server behind
 for i in $(seq 150); do
   mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1 && break
-  kill -0 $PID 2>/dev/null || { cat "$DIR/error.log" >&2; exit 1; }
+  kill -0 $PID 2>/dev/null || { cat "$DIR/error.log" >&2; rm -rf "$DIR"; exit 1; }
   sleep 0.2
 done
+kill -0 $PID
 SQL="mariadb --no-defaults --socket=$SOCK -uroot --default-character-set=utf8mb4"
 $SQL -e "CREATE DATABASE emr CHARACTER SET utf8mb4;
-CREATE USER 'emr'@'%' IDENTIFIED BY '$PASS'; GRANT ALL ON emr.* TO 'emr'@'%';"
+CREATE USER 'emr'@'%' IDENTIFIED BY '$PASS'; GRANT ALL ON emr.* TO 'emr'@'%'; GRANT EXECUTE ON sys.* TO 'emr'@'%';"
 $SQL emr <"$ROOT/src/Database/schema.sql"
 if [ $DATA = 1 ]; then $SQL emr <"$ROOT/stubs/EmrHost/data.sql"; fi
 cat >"$ENVFILE" <<ENV
@@ -47,4 +49,5 @@ export EMR_DB_DIR=$DIR
 export EMR_DB_PORT=$PORT
 export EMR_DB_SOCKET=$SOCK
 ENV
+trap - ERR
 echo "MariaDB pid $PID on 127.0.0.1:$PORT; settings in $ENVFILE"

@@ -89,18 +89,23 @@ namespace Medical.Resident.Infectious
             return FoodborneReport.ListReports(cmbSelect, "select BGKID0 ID, TBRQ00||' '||KPBM00 MC from ZS_JBBLJC where ZYID00=:ZYID00 order by BGKID0", zyid00, selectId);
         }
 
-        /// <summary>病人基本信息（两张表共用）</summary>
+        /// <summary>病例信息表的病人基本信息（ZS_JBBLJC不存姓名、性别、出生日期）</summary>
         private void ShowPatient()
         {
             if (patient == null)
                 return;
-            txtHZXM01.Text = txtycHzxm.Text = patient.Name;
-            chBBRXB01.Checked = rbycBrxbM.Checked = patient.Gender == "男";
-            chBBRXB02.Checked = rbycBrxbW.Checked = patient.Gender == "女";
-            DateTime birthday;
-            if (DateTime.TryParseExact(patient.Birthday, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out birthday))
-                dateBRCSRQ.Value = dttycBrCsrq.Value = birthday;
+            txtHZXM01.Text = patient.Name;
+            chBBRXB01.Checked = patient.Gender == "男";
+            chBBRXB02.Checked = patient.Gender == "女";
+            dateBRCSRQ.Value = Birthday(dateBRCSRQ.Value);
             txtZYH.Text = patient.InHospitalNumber;
+        }
+
+        /// <summary>病人出生日期，没有时为current</summary>
+        private DateTime Birthday(DateTime current)
+        {
+            DateTime birthday;
+            return DateTime.TryParseExact(patient.Birthday, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out birthday) ? birthday : current;
         }
 
         private void NewCase()
@@ -275,9 +280,12 @@ namespace Medical.Resident.Infectious
             bgid00 = -1;
             ycZt0000 = "0";
             FoodborneReport.ToControls(null, AbnormalFields());
-            ShowPatient();
             if (patient != null)
             {
+                txtycHzxm.Text = patient.Name;
+                rbycBrxbM.Checked = patient.Gender == "男";
+                rbycBrxbW.Checked = patient.Gender == "女";
+                dttycBrCsrq.Value = Birthday(dttycBrCsrq.Value);
                 txtycZjhm.Text = patient.CredentialsNumber;
                 txtycYddh.Text = patient.Phone;
                 cmbycDzsf.Text = patient.BRXZSF ?? "";

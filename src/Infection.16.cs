@@ -1164,9 +1164,8 @@ namespace Medical.Resident.Infectious
                     FK.CRBBS0 = "2";
 
                     FK.HYZK00 = "";
-                    // xddjid has to hold a numeric id here. An empty or non-numeric value throws,
-                    // and the outer catch shows the message.
-                    FK.DJID00 = Convert.ToInt32(xddjid);
+                    // The card's id, as the side cards below take it: xddjid only when no card id is set.
+                    FK.DJID00 = gsCRDJID == "-1" ? Convert.ToInt32(xddjid) : Convert.ToInt32(gsCRDJID);
                     // Only the first ticked marital status is stored. The other groups below are
                     // checked only for having at least one box ticked; their text is not saved.
                     foreach (var ctrlMar in penHyzk.Controls)

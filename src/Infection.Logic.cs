@@ -874,39 +874,36 @@ namespace Medical.Resident.Infectious
         }
 
         /// <summary>
-        /// Ticks again what CheckBoxMultil stored, walking the boxes in the same order it did.
+        /// Ticks again what CheckBoxMultil stored: each "result|method" item names a method box and the results
+        /// ticked in the same panel.
         /// </summary>
         private void FillRadioData(System.Windows.Forms.Control control, string value)
         {
-            if (!string.IsNullOrEmpty(value))
+            if (string.IsNullOrEmpty(value))
             {
-                FillRadioData(control, new Queue<string>(value.Split(',', '|')));
+                return;
+            }
+            foreach (string item in value.Split(','))
+            {
+                string[] parts = item.Split('|');
+                System.Windows.Forms.Control method = FindBox(control, parts[parts.Length - 1]);
+                if (method != null)
+                {
+                    foreach (string part in parts)
+                        Infectious.FillCheckboxData(method.Parent, part);
+                }
             }
         }
 
-        private void FillRadioData(System.Windows.Forms.Control control, Queue<string> items)
+        private System.Windows.Forms.Control FindBox(System.Windows.Forms.Control control, string text)
         {
             foreach (System.Windows.Forms.Control c in control.Controls)
             {
-                if (items.Count == 0)
-                {
-                    return;
-                }
-                if (c is Panel)
-                {
-                    FillRadioData(c, items);
-                }
-                else if (c is CheckBoxX && (c.Text == items.Peek() || c.Text.EndsWith("：") && items.Peek().StartsWith(c.Text)))
-                {
-                    string item = items.Dequeue();
-                    ((CheckBoxX)c).Checked = true;
-                    foreach (System.Windows.Forms.Control sc in control.Controls)
-                    {
-                        if (sc is TextBoxX && c.Text.EndsWith("："))
-                            sc.Text = item.Substring(c.Text.Length);
-                    }
-                }
+                System.Windows.Forms.Control found = c is CheckBoxX && (c.Text == text || c.Text.EndsWith("：") && text.StartsWith(c.Text)) ? c : FindBox(c, text);
+                if (found != null)
+                    return found;
             }
+            return null;
         }
 
         public void SetReadOnly()

@@ -51,16 +51,22 @@ namespace Medical.Resident.Infectious.Tests
             return Ui.Get<T>(card, name);
         }
 
-        InfectionNew2 NewCard()
+        /// <summary>Creates and shows the card as the host does; no dialog may come up on the way.</summary>
+        static InfectionNew2 Open(Func<System.Windows.Forms.Control> create)
         {
             InfectionNew2 card = null;
-            Assert.Empty(Dialogs.Run(() => card = Ui.Loaded((InfectionNew2)new Infectious().GetForm_Infection(new InpatientHandler().GetInpatientByInHospitalId(Zyid), Zyid.ToString()))));
+            Assert.Empty(Dialogs.Run(() => card = Ui.Loaded((InfectionNew2)create())));
             return card;
+        }
+
+        static InfectionNew2 NewCard()
+        {
+            return Open(() => new Infectious().GetForm_Infection(new InpatientHandler().GetInpatientByInHospitalId(Zyid), Zyid.ToString()));
         }
 
         static List<string> Click(InfectionNew2 card, string button, DialogResult answer = DialogResult.OK)
         {
-            return Dialogs.Run(() => F<ButtonItem>(card, button).RaiseClick(), answer);
+            return Dialogs.Run(() => Ui.Call(F<ButtonItem>(card, button), "RaiseClick"), answer);
         }
 
         /// <summary>A stored card of this stay (鼠疫), as an earlier save leaves it.</summary>
@@ -71,6 +77,15 @@ namespace Medical.Resident.Infectious.Tests
                 + "values (:D,:Z,'王测试','男','19900101',:SFZH,'工人','1本县区','20240105','20240106','08:00:00','20240107',:Z,'鼠疫','临床诊断病例','未分类',:KPBH,'1','1','Y','身份证',:ZT,:TJ,'-1','四川省','成都市','武侯区','浆洗街街道','一村','1号')",
                 new OracleParameter(":D", djid), new OracleParameter(":Z", Zyid), new OracleParameter(":SFZH", IdCard),
                 new OracleParameter(":KPBH", "K" + djid), new OracleParameter(":ZT", zt0000), new OracleParameter(":TJ", sftj00));
+            return djid;
+        }
+
+        /// <summary>A stored 淋病 card with its STD card.</summary>
+        static int StdCard(string zt0000 = "0", string sftj00 = "0")
+        {
+            int djid = StoredCard(zt0000, sftj00);
+            Db.Exec("update CR_CRBDJ0 set CRB001='0',CRB039='-1',BLFL01='确诊病例',JBMC00='淋病' where DJID00=:D", new OracleParameter(":D", djid));
+            Db.Exec("insert into CR_XBBGFK (FKID00,DJID00,BRHJ00,WHCD00,ZKNTJ0) values (:D,:D,'本市','初中','其它：共用针具')", new OracleParameter(":D", djid));
             return djid;
         }
 
@@ -249,18 +264,18 @@ namespace Medical.Resident.Infectious.Tests
         }
 
         [Fact]
-        public void Print_ShowsTheCardsReport()
+        public void Print_ShowsTheCardAndItsStdCard()
         {
-            int djid = StoredCard();
+            int djid = StdCard();
             InfectionNew2 card = NewCard();
-            Assert.Equal(new[] { "Infecion " + djid }, Click(card, "btnPrint"));
+            Assert.Equal(new[] { "Infecion " + djid, "报表打印" }, Click(card, "btnPrint"));
         }
 
         [Fact]
         public void Review_ApprovesASubmittedCard()
         {
             int djid = StoredCard("1", "1");
-            InfectionNew2 card = Ui.Loaded(new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
+            InfectionNew2 card = Open(() => new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
             Assert.True(F<ButtonItem>(card, "btnSH").Visible);
             Assert.Contains("审核成功！", Click(card, "btnSH"));
             Assert.Equal("2", Row("CR_CRBDJ0", "DJID00", djid)["ZT0000"]);
@@ -272,7 +287,7 @@ namespace Medical.Resident.Infectious.Tests
         {
             int djid = StoredCard("1", "1");
             SystemUtil.SystemParameters["ZS_CRBBGKSFZDSHKS"] = "999";
-            InfectionNew2 card = Ui.Loaded(new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
+            InfectionNew2 card = Open(() => new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
             Assert.Equal(new[] { "当前科室无审核权限" }, Click(card, "btnSH"));
             Assert.Equal("1", Row("CR_CRBDJ0", "DJID00", djid)["ZT0000"]);
         }
@@ -281,19 +296,13 @@ namespace Medical.Resident.Infectious.Tests
         public void Return_SendsTheCardBackWithTheGivenReason()
         {
             int djid = StoredCard("1", "1");
-            InfectionNew2 card = Ui.Loaded(new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
-            Timer typing = new Timer { Interval = 10 };
-            typing.Tick += (s, e) =>
+            InfectionNew2 card = Open(() => new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
+            List<string> messages = Dialogs.Run(() => Ui.Call(F<ButtonItem>(card, "btnback"), "RaiseClick"), DialogResult.OK, f =>
             {
-                FrmBackYY back = Application.OpenForms.OfType<FrmBackYY>().FirstOrDefault();
-                if (back == null) return;
-                typing.Stop();
-                ((TextBox)back.Controls.Find("txt_BackReason", true)[0]).Text = "地址不全";
-                ((Button)back.Controls.Find("btnConfirm", true)[0]).PerformClick();
-            };
-            typing.Start();
-            List<string> messages = Click(card, "btnback");
-            typing.Dispose();
+                if (!(f is FrmBackYY)) return;
+                f.Controls.Find("txt_BackReason", true)[0].Text = "地址不全";
+                ((Button)f.Controls.Find("btnConfirm", true)[0]).PerformClick();
+            });
             Assert.Contains("成功退回！", messages);
             DataRow r = Row("CR_CRBDJ0", "DJID00", djid);
             Assert.Equal("0", r["SFTJ00"]);
@@ -309,17 +318,14 @@ namespace Medical.Resident.Infectious.Tests
             StoredCard();
             Assert.Equal(new[] { "只有乙型肝炎、HIV、艾滋病、淋病、Ⅰ期梅毒、Ⅱ期梅毒、Ⅲ期梅毒、隐性梅毒才需要填写附卡" }, Click(card, "btnUpWithCard"));
             Tick(card, "cbCRB039");
-            List<string> messages = Click(card, "btnUpWithCard");
-            Assert.Single(messages);
-            Assert.DoesNotContain("附卡", messages[0]);
+            Assert.Equal(new[] { "传染病附卡登记" }, Click(card, "btnUpWithCard"));
         }
 
         [Fact]
         public void Reopen_ThreeArguments_LoadsTheStoredCard()
         {
             int djid = StoredCard();
-            InfectionNew2 card = null;
-            Assert.Empty(Dialogs.Run(() => card = Ui.Loaded((InfectionNew2)new Infectious().GetForm_Infection(Zyid.ToString(), djid.ToString(), "鼠疫", true))));
+            InfectionNew2 card = Open(() => new Infectious().GetForm_Infection(Zyid.ToString(), djid.ToString(), "鼠疫", true));
             Assert.Equal("K" + djid, F<TextBoxX>(card, "txtKPBH00").Text);
             Assert.True(F<CheckBoxX>(card, "cbCRB001").Checked);
             Assert.Equal("鼠疫", F<TextBoxX>(card, "txtDiagnoses").Text);
@@ -329,20 +335,20 @@ namespace Medical.Resident.Infectious.Tests
         [Fact]
         public void Reopen_FourArguments_ShowsTheStoredStdCard()
         {
-            int djid = StoredCard("1", "1");
-            Db.Exec("update CR_CRBDJ0 set CRB001='0',CRB039='-1',BLFL01='确诊病例' where DJID00=:D", new OracleParameter(":D", djid));
-            Db.Exec("insert into CR_XBBGFK (FKID00,DJID00,BRHJ00,WHCD00) values (:D,:D,'本市','初中')", new OracleParameter(":D", djid));
-            InfectionNew2 card = Ui.Loaded(new InfectionNew2(Zyid.ToString(), djid.ToString(), "淋病", "有"));
+            int djid = StdCard("1", "1");
+            InfectionNew2 card = Open(() => new InfectionNew2(Zyid.ToString(), djid.ToString(), "淋病", "有"));
             Assert.True(F<DevComponents.DotNetBar.TabControl>(card, "tabControl1").Tabs[1].Visible);
             Assert.True(F<CheckBoxX>(card, "chbHJ1").Checked);
             Assert.True(F<CheckBoxX>(card, "chbWH3").Checked);
+            Assert.True(F<CheckBoxX>(card, "chbGRLY_QT").Checked);
+            Assert.Equal("共用针具", F<TextBoxX>(card, "txtGRLY_QT").Text);
             Assert.True(F<ButtonItem>(card, "btnback").Enabled);
         }
 
         [Fact]
         public void Reopen_FiveArguments_StartsACardForTheDiagnosis()
         {
-            InfectionNew2 card = Ui.Loaded(new InfectionNew2(Zyid.ToString(), "0", "鼠疫", "A20.900", true));
+            InfectionNew2 card = Open(() => new InfectionNew2(Zyid.ToString(), "0", "鼠疫", "A20.900", true));
             Assert.Equal("鼠疫", F<TextBoxX>(card, "txtDiagnoses").Text);
             Assert.True(F<CheckBoxX>(card, "cbCCBG").Checked);
             Assert.False(F<CheckBoxX>(card, "cbDZBG").Enabled);
@@ -377,6 +383,16 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal("2", cards.Rows[1]["KPLX00"]);
             Assert.Equal("2号", cards.Rows[1]["DZMPH0"]);
             Assert.Equal(cards.Rows[1]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
+        }
+
+        [Fact]
+        public void Exit_HandsTheCardBackToTheHost()
+        {
+            InfectionNew2 card = NewCard();
+            bool closed = false;
+            new Infectious().Event_Infection_TabStripMouseDoubleClick(card, (s, e) => closed = true);
+            Assert.Empty(Click(card, "buttonItem4"));
+            Assert.True(closed);
         }
 
         [Fact]

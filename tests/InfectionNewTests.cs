@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -109,8 +110,12 @@ namespace Medical.Resident.Infectious.Tests
         static string StoreCard(string sftj, string zt, string kplx = "1")
         {
             string djid = Infectious.GetSequence("SQ_CR_CRBDJ0_DJID00");
-            Db.Exec("insert into CR_CRBDJ0 (DJID00,ZYID00,HZXM00,BRXB00,BRCSRQ,SFZH00,BRZY00,BRLS00,FBRQ00,ZDRQ00,ZDSJ00,TKRQ00,TKYS00,JBMC00,KPBH00,KPLX00,CRBBGK,NLDW00,ZJLX00,SFTJ00,ZT0000,DZSF00,CRB031,CRB007,DZDJS0,DZXQ00,DZXZJD,DZC000,DZMPH0,TKYSDH)"
-                + " values (" + djid + "," + Zyid + ",'测试患者','男','" + Birth + "','" + IdNumber + "','农民','1本县区','20240101','20240102','08:30:15','20240103','1001','伤寒','0000042','" + kplx + "','" + kplx + "','Y','身份证','" + sftj + "','" + zt + "','四川省','-1','0','成都市','武侯区','浆洗街街道','一村','1号','028-1234')");
+            Db.Exec("insert into CR_CRBDJ0 (DJID00,ZYID00,HZXM00,BRXB00,BRCSRQ,SFZH00,BRZY00,BRLS00,FBRQ00,ZDRQ00,ZDSJ00,TKRQ00,TKYS00,JBMC00,KPBH00,KPLX00,CRBBGK,NLDW00,ZJLX00,SFTJ00,ZT0000,DZSF00,CRB031,DZDJS0,DZXQ00,DZXZJD,DZC000,DZMPH0,TKYSDH)"
+                + " values (" + djid + "," + Zyid + ",'测试患者','男','" + Birth + "','" + IdNumber + "','农民','1本县区','20240101','20240102','08:30:15','20240103','1001','伤寒','0000042','" + kplx + "','" + kplx + "','Y','身份证','" + sftj + "','" + zt + "','四川省','-1','成都市','武侯区','浆洗街街道','一村','1号','028-1234')");
+            List<string> flags = new List<string>();
+            for (int i = 1; i <= 99; i++)
+                if (i != 31 && (i <= 65 || i == 87 || i == 88 || i >= 94)) flags.Add("CRB" + i.ToString("000") + "='0'");
+            Db.Exec("update CR_CRBDJ0 set " + string.Join(",", flags) + " where DJID00=" + djid);
             return djid;
         }
 
@@ -171,6 +176,29 @@ namespace Medical.Resident.Infectious.Tests
         }
 
         [Fact]
+        public void Save_WithTheIniRequiredList_NamesTheFirstEmptyField()
+        {
+            string ini = System.IO.Path.Combine(Application.StartupPath, "Infectious.ini");
+            string kept = System.IO.File.Exists(ini) ? System.IO.File.ReadAllText(ini) : null;
+            System.IO.File.WriteAllText(ini, "[CRBEMPTY]\nTemEmpty=发病日期,有效证件号\n[CRBAPTION-OBJECT]\n有效证件号=txtSFZH00\n发病日期=dateFBRQ00\n");
+            try
+            {
+                InfectionNew f = NewCard();
+                Complete(f);
+                F<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dateFBRQ00").Value = new DateTime();
+                F<TextBoxX>(f, "txtSFZH00").Text = "";
+                Assert.Equal(new[] { "请选择发病日期！" }, Save(f));
+                F<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dateFBRQ00").Value = DateTime.Today;
+                Assert.Equal(new[] { "有效证件号不能为空！" }, Save(f));
+                Assert.Equal(0, Cards().Rows.Count);
+            }
+            finally
+            {
+                if (kept == null) System.IO.File.Delete(ini); else System.IO.File.WriteAllText(ini, kept);
+            }
+        }
+
+        [Fact]
         public void Save_StdCard_IsRequiredThenWritten()
         {
             Parameter("ZS_XBBGFK", "Y");
@@ -184,6 +212,7 @@ namespace Medical.Resident.Infectious.Tests
                 TickFirst(F<Control>(f, panel));
             TickFirst(F<SplitContainer>(f, "splitContainer2").Panel1);
             F<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dateTimeInput2").Value = DateTime.Today;
+            F<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dateTimeInput4").Value = DateTime.Today;
             Assert.Empty(Save(f));
             DataRow card = Cards().Rows[0];
             DataTable std = Db.Query("select * from CR_XBBGFK where DJID00=" + card["DJID00"]);
@@ -298,15 +327,8 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Contains("当前科室无退回权限", Dialogs.Run(() => Ui.Click(f, "btnback_Click")));
             Parameter("ZS_CRBBGKSFZDSHKS", "101");
 
-            Timer reason = new Timer { Interval = 50 };
-            reason.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms)
-                    if (open is FrmBackYY) { F<Control>(open, "txt_BackReason").Text = "地址不全"; Ui.Click(open, "btnConfirm_Click"); return; }
-            };
-            reason.Start();
-            try { Assert.Contains("成功退回！", Dialogs.Run(() => Ui.Click(f, "btnback_Click"))); }
-            finally { reason.Stop(); reason.Dispose(); }
+            Assert.Contains("成功退回！", WithModal<FrmBackYY>(() => Ui.Click(f, "btnback_Click"),
+                back => { F<Control>(back, "txt_BackReason").Text = "地址不全"; Ui.Click(back, "btnConfirm_Click"); }));
             DataRow card = Cards().Rows[0];
             Assert.Equal("3", card["ZT0000"].ToString());
             Assert.Equal("0", card["SFTJ00"].ToString());
@@ -322,10 +344,28 @@ namespace Medical.Resident.Infectious.Tests
         {
             InfectionNew f = NewCard();
             Assert.Contains("请先保存传染病报告卡", Dialogs.Run(() => Ui.Click(f, "btnUpWithCard_Click")));
-            StoreCard("1", "1");
+            string djid = StoreCard("1", "1");
+            f = NewCard();
             Assert.Contains(Dialogs.Run(() => Ui.Click(f, "btnUpWithCard_Click")), m => m.StartsWith("只有乙型肝炎"));
             F<CheckBoxX>(f, "cbCRB007").Checked = true;
-            Assert.Contains(Dialogs.Run(() => Ui.Click(f, "btnUpWithCard_Click"), DialogResult.Cancel), m => !m.StartsWith("只有"));
+            FrmInfectionWithCard card = null;
+            WithModal<FrmInfectionWithCard>(() => Ui.Click(f, "btnUpWithCard_Click"), c => { card = c; c.Close(); });
+            Assert.Equal("0", card.strType);
+            Assert.Equal(djid, card.crbDjid.ToString());
+        }
+
+        /// <summary>Runs the action; when a modal T opens, hands it to answer (other dialogs are answered OK).</summary>
+        static List<string> WithModal<T>(Action action, Action<T> answer) where T : Form
+        {
+            Timer timer = new Timer { Interval = 40 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open is T && open.Modal) { timer.Stop(); answer((T)open); return; }
+            };
+            timer.Start();
+            try { return Dialogs.Run(action); }
+            finally { timer.Stop(); timer.Dispose(); }
         }
 
         [Fact]
@@ -355,16 +395,24 @@ namespace Medical.Resident.Infectious.Tests
         [Fact]
         public void HistorySelection_AndRevisedReport_AreStoredAsALinkedCard()
         {
-            string first = StoreCard("0", "0");
+            StoreCard("0", "0");
+            string second = StoreCard("1", "1");
+            Db.Exec("update CR_CRBDJ0 set JBMC00='霍乱' where DJID00=" + second);
             InfectionNew f = NewCard();
-            Assert.Equal(1, F<ComboBoxEx>(f, "cmbSelect").Items.Count);
+            ComboBoxEx history = F<ComboBoxEx>(f, "cmbSelect");
+            Assert.Equal(new object[] { "第1次报告", "第2次报告" }, new List<object>(history.Items.Cast<object>()));
+            history.SelectedIndex = 1;
+            Assert.Equal("霍乱", F<System.Windows.Forms.TextBox>(f, "txtDiagnoses").Text);
+            Assert.False(F<ButtonItem>(f, "butSave").Enabled);
+            history.SelectedIndex = 0;
+            Assert.Equal("伤寒", F<System.Windows.Forms.TextBox>(f, "txtDiagnoses").Text);
             F<CheckBoxX>(f, "cbDZBG").Checked = true;
             F<Control>(f, "EdtTKYS").Text = "张医生";
             Assert.Empty(Save(f));
             DataTable cards = Cards();
-            Assert.Equal(2, cards.Rows.Count);
-            Assert.Equal(cards.Rows[1]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
-            Assert.Equal("2", cards.Rows[1]["KPLX00"].ToString());
+            Assert.Equal(3, cards.Rows.Count);
+            Assert.Equal(cards.Rows[2]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
+            Assert.Equal("2", cards.Rows[2]["KPLX00"].ToString());
         }
 
         [Fact]

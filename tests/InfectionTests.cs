@@ -25,8 +25,9 @@ namespace Medical.Resident.Infectious.Tests
         {
             Parameter("ZS_KZFKJMXSYS", "Y");
             Parameter("ZS_CRBSFKQFK", "Y");
+            DeleteRows();
             Db.Exec("insert into BM_BRXXB0 (BRID00,BRXM00,BRXB00,BRCSRQ,BRLXDH) values (:ID,'王五','男','19900115','13900000000')", new OracleParameter(":ID", Zyid));
-            Db.Exec("insert into ZY_BRXXB0 (ZYID00,BRID00,ZYH000,CWH000) values (:ID,:ID,'Z960801','12')", new OracleParameter(":ID", Zyid));
+            Db.Exec("insert into ZY_BRXXB0 (ZYID00,BRID00,ZYH000) values (:ID,:ID,'Z960801')", new OracleParameter(":ID", Zyid));
             // The signed-in user is the reporting doctor a stored card names again when it is reopened.
             addedDoctor = Db.Query("select YGBH00 from BM_YGBM00 where YGBH00=:ID", new OracleParameter(":ID", SystemUtil.LoginUser.UserId)).Rows.Count == 0;
             if (addedDoctor)
@@ -35,17 +36,22 @@ namespace Medical.Resident.Infectious.Tests
 
         public void Dispose()
         {
-            Db.Exec("delete from YS_CRBFK0 where DJID00 in (select DJID00 from CR_CRBDJ0 where ZYID00=:ID)", new OracleParameter(":ID", Zyid));
-            Db.Exec("delete from CR_XBBGFK where DJID00 in (select DJID00 from CR_CRBDJ0 where ZYID00=:ID)", new OracleParameter(":ID", Zyid));
-            Db.Exec("delete from CR_CRBDJ0 where ZYID00=:ID", new OracleParameter(":ID", Zyid));
-            Db.Exec("delete from ZY_BRXXB0 where ZYID00=:ID", new OracleParameter(":ID", Zyid));
-            Db.Exec("delete from BM_BRXXB0 where BRID00=:ID", new OracleParameter(":ID", Zyid));
+            DeleteRows();
             if (addedDoctor)
                 Db.Exec("delete from BM_YGBM00 where YGBH00=:ID", new OracleParameter(":ID", SystemUtil.LoginUser.UserId));
             foreach (KeyValuePair<string, string> p in oldParameters)
             {
                 if (p.Value == null) SystemUtil.SystemParameters.Remove(p.Key); else SystemUtil.SystemParameters[p.Key] = p.Value;
             }
+        }
+
+        static void DeleteRows()
+        {
+            Db.Exec("delete from YS_CRBFK0 where DJID00 in (select DJID00 from CR_CRBDJ0 where ZYID00=:ID)", new OracleParameter(":ID", Zyid));
+            Db.Exec("delete from CR_XBBGFK where DJID00 in (select DJID00 from CR_CRBDJ0 where ZYID00=:ID)", new OracleParameter(":ID", Zyid));
+            Db.Exec("delete from CR_CRBDJ0 where ZYID00=:ID", new OracleParameter(":ID", Zyid));
+            Db.Exec("delete from ZY_BRXXB0 where ZYID00=:ID", new OracleParameter(":ID", Zyid));
+            Db.Exec("delete from BM_BRXXB0 where BRID00=:ID", new OracleParameter(":ID", Zyid));
         }
 
         void Parameter(string name, string value)
@@ -58,9 +64,17 @@ namespace Medical.Resident.Infectious.Tests
 
         static T C<T>(Control card, string name) { return Ui.Get<T>(card, name); }
 
+        /// <summary>Shows the card as the host does; a message box while it opens fails the test instead of waiting.</summary>
+        static Control Open(Func<Control> create)
+        {
+            Control card = null;
+            Assert.Empty(Dialogs.Run(() => card = Ui.Loaded(create())));
+            return card;
+        }
+
         Control NewCard()
         {
-            return Ui.Loaded(host.GetForm_Infection(new InpatientEntity { InHospitalId = int.Parse(Zyid), Name = "王五" }, Zyid));
+            return Open(() => host.GetForm_Infection(new InpatientEntity { InHospitalId = int.Parse(Zyid), Name = "王五" }, Zyid));
         }
 
         /// <summary>Fills what the save requires, for a hepatitis B case with its side card.</summary>
@@ -130,6 +144,47 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal("第1次报告", C<ComboBoxEx>(card, "cmbSelect").Text);
         }
 
+        /// <summary>Ticks the first box of a group of the side cards.</summary>
+        static void Tick(Control group)
+        {
+            foreach (Control c in group.Controls)
+            {
+                if (c is CheckBoxX)
+                {
+                    ((CheckBoxX)c).Checked = true;
+                    return;
+                }
+            }
+        }
+
+        [Fact]
+        public void Save_GonorrhoeaCard_AsksForTheStdCard_ThenWritesTheSideCardsAndReopensThem()
+        {
+            Control card = NewCard();
+            Fill(card, IdCard);
+            C<CheckBoxX>(card, "cbCRB039").Checked = true;
+            Assert.Contains("需填写【性病报告附卡】", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));
+            foreach (string group in new[] { "panel3", "panel1", "panel2", "panel4", "penHyzk", "penJcs", "penXbs", "penGrtj", "penYbly", "panSysjcjl" })
+                Tick(C<Control>(card, group));
+            Tick(C<SplitContainer>(card, "splitContainer2").Panel1);
+            C<CheckBoxX>(card, "chbLB10").Checked = true;
+            C<CheckBoxX>(card, "chbLB101").Checked = true;
+            C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(card, "dateTimeInput2").Value = DateTime.Today;
+            C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(card, "dateTimeInput4").Value = DateTime.Today;
+            C<Control>(card, "txtWHCD").Text = "高中";
+            C<Control>(card, "txtCheck").Text = "疾控中心";
+            Assert.Contains("保存成功！", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));
+            string djid = Cards().Rows[0]["DJID00"].ToString();
+            DataTable std = Db.Query("select LBJCFF from CR_XBBGFK where DJID00=:D", new OracleParameter(":D", djid));
+            Assert.Contains(C<CheckBoxX>(card, "chbLB101").Text, std.Rows[0]["LBJCFF"].ToString());
+            Assert.Equal("2", Db.Query("select CRBBS0 from YS_CRBFK0 where DJID00=:D", new OracleParameter(":D", djid)).Rows[0][0].ToString());
+
+            Control stored = Open(() => host.GetForm_Infection(Zyid, djid, "淋病", true));
+            Assert.True(C<CheckBoxX>(stored, "chbLB10").Checked);
+            Assert.True(C<CheckBoxX>(stored, "chbLB101").Checked);
+            Assert.False(C<CheckBoxX>(stored, "chbLB102").Checked);
+        }
+
         [Fact]
         public void Correction_IsSavedAsReportKind2_AndListedAfterTheSave()
         {
@@ -142,7 +197,7 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal("2", rows.Rows[1]["CRBBGK"].ToString());
             Assert.Equal(rows.Rows[1]["DJID00"].ToString(), rows.Rows[0]["BGLXID"].ToString());
 
-            Control stored = Ui.Loaded(host.GetForm_Infection(Zyid, rows.Rows[1]["DJID00"].ToString(), "乙型病毒性肝炎", true));
+            Control stored = Open(() => host.GetForm_Infection(Zyid, rows.Rows[1]["DJID00"].ToString(), "乙型病毒性肝炎", true));
             C<TextBoxX>(stored, "txtTKYSDH").Text = "333";
             Assert.Contains("保存成功！", Dialogs.Run(() => Ui.Click(stored, "butSave_Click")));
             Assert.Equal("333", C<TextBoxX>(stored, "txtTKYSDH").Text);
@@ -152,8 +207,9 @@ namespace Medical.Resident.Infectious.Tests
         [Fact]
         public void Commit_MarksSubmitted_AndNewCardAfterItSaves()
         {
-            string djid = SavedCard();
             Control card = NewCard();
+            Fill(card, IdCard);
+            Assert.Contains("保存成功！", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));
             SystemUtil.Section("User")["Type"] = "1";
             try
             {
@@ -167,13 +223,12 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Contains("提交成功！", Dialogs.Run(() => Ui.Click(card, "btnCommit_Click"), DialogResult.Yes));
             Assert.Equal("1", Cards().Rows[0]["SFTJ00"].ToString());
 
-            Ui.Click(card, "btnAdd_Click");
+            Assert.Empty(Dialogs.Run(() => Ui.Click(card, "btnAdd_Click")));
             Assert.Equal(-1, C<ComboBoxEx>(card, "cmbSelect").SelectedIndex);
             Assert.Equal("", C<TextBoxX>(card, "txtDiagnoses").Text);
             Fill(card, IdCard);
             Assert.Contains("保存成功！", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));
             Assert.Equal(2, Cards().Rows.Count);
-            Assert.Equal(djid, Cards().Rows[0]["DJID00"].ToString());
         }
 
         [Fact]
@@ -201,7 +256,7 @@ namespace Medical.Resident.Infectious.Tests
         {
             string djid = SavedCard();
             Db.Exec("update CR_CRBDJ0 set SFTJ00='1',ZT0000='1' where DJID00=:D", new OracleParameter(":D", djid));
-            Control card = Ui.Loaded(new Infection(Zyid, djid, "乙型病毒性肝炎", ""));
+            Control card = Open(() => new Infection(Zyid, djid, "乙型病毒性肝炎", ""));
             Assert.True(C<DevComponents.DotNetBar.ButtonItem>(card, "btnSH").Enabled);
             Parameter("ZS_CRBBGKSFZDSHKS", "999");
             Assert.Contains("当前科室无审核权限", Dialogs.Run(() => Ui.Click(card, "btnSH_Click")));
@@ -217,7 +272,7 @@ namespace Medical.Resident.Infectious.Tests
         {
             string djid = SavedCard();
             Db.Exec("update CR_CRBDJ0 set SFTJ00='1',ZT0000='1' where DJID00=:D", new OracleParameter(":D", djid));
-            Control card = Ui.Loaded(new Infection(Zyid, djid, "乙型病毒性肝炎", ""));
+            Control card = Open(() => new Infection(Zyid, djid, "乙型病毒性肝炎", ""));
             Assert.True(C<DevComponents.DotNetBar.ButtonItem>(card, "btnback").Enabled);
             Dialogs.Run(() => Ui.Click(card, "btnback_Click"), DialogResult.Cancel);
             Assert.Equal("1", Cards().Rows[0]["ZT0000"].ToString());
@@ -242,7 +297,7 @@ namespace Medical.Resident.Infectious.Tests
         public void Reopen_StoredCard_ShowsItsValues()
         {
             string djid = SavedCard();
-            Control card = Ui.Loaded(host.GetForm_Infection(Zyid, djid, "乙型病毒性肝炎", true));
+            Control card = Open(() => host.GetForm_Infection(Zyid, djid, "乙型病毒性肝炎", true));
             Assert.Equal("13800000000", C<TextBoxX>(card, "txtTKYSDH").Text);
             Assert.True(C<CheckBoxX>(card, "cbCRB007").Checked);
             Assert.True(C<CheckBoxX>(card, "cbCCBG").Checked);
@@ -255,7 +310,7 @@ namespace Medical.Resident.Infectious.Tests
             Control card = NewCard();
             bool exited = false;
             host.Event_Infection_TabStripMouseDoubleClick(card, (s, e) => exited = true);
-            Ui.Click(card, "buttonItem4_Click");
+            Assert.Empty(Dialogs.Run(() => Ui.Click(card, "buttonItem4_Click")));
             Assert.True(exited);
             host.SetReadOnly_Infection(card);
             Assert.False(C<Control>(card, "panelEx3").Enabled);

@@ -22,14 +22,14 @@ namespace DevComponents.DotNetBar
         public object Tag { get; set; }
         public AccessibleRole AccessibleRole { get; set; }
         public eItemAlignment ItemAlignment { get; set; }
-        public virtual string Text { get { return text; } set { text = value; OnChanged(); } }
-        public virtual bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
-        public virtual bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
+        public string Text { get { return text; } set { text = value; OnChanged(); } }
+        public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
+        public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
 
         public event EventHandler Click;
 
         /// <summary>Raises Click as a press of the item does.</summary>
-        public void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
 
         protected virtual void OnChanged()
         {
@@ -145,22 +145,18 @@ namespace DevComponents.DotNetBar
     /// <summary>The panel a DockContainerItem shows.</summary>
     public class PanelDockContainer : PanelEx { }
 
-    /// <summary>How the bars of a dock site are laid out; kept, not used.</summary>
+    /// <summary>How the bars of a dock site are laid out: the dock site's own docking does it here.</summary>
     public class DocumentDockContainer : DocumentBaseContainer
     {
         public DocumentDockContainer() { }
-        public DocumentDockContainer(DocumentBaseContainer[] documents, eOrientation orientation) { Documents = documents; Orientation = orientation; }
-        public DocumentBaseContainer[] Documents { get; }
-        public eOrientation Orientation { get; }
+        public DocumentDockContainer(DocumentBaseContainer[] documents, eOrientation orientation) { }
     }
 
     public abstract class DocumentBaseContainer { }
 
     public class DocumentBarContainer : DocumentBaseContainer
     {
-        public DocumentBarContainer(Bar bar, int width, int height) { Bar = bar; Size = new Size(width, height); }
-        public Bar Bar { get; }
-        public Size Size { get; }
+        public DocumentBarContainer(Bar bar, int width, int height) { }
     }
 
     /// <summary>Ties dock sites to the form or user control that holds them; its settings are kept.</summary>

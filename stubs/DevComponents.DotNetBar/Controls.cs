@@ -103,7 +103,7 @@ namespace DevComponents.DotNetBar.Controls
         public InputButtonSettings ButtonCustom { get; } = new InputButtonSettings();
         public InputButtonSettings ButtonCustom2 { get; } = new InputButtonSettings();
         public string WatermarkText { get; set; }
-        public bool WatermarkEnabled { get; set; } = true;
+        public bool WatermarkEnabled { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
         public eRenderMode RenderMode { get; set; }
     }

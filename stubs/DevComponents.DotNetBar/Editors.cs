@@ -27,7 +27,7 @@ namespace DevComponents.Editors
         public HorizontalAlignment ImagePosition { get; set; }
         public StringAlignment TextAlignment { get; set; }
         public StringAlignment TextLineAlignment { get; set; }
-        public override string ToString() { return Text; }
+        public override string ToString() { return Text ?? ""; }
     }
 }
 
@@ -67,6 +67,7 @@ namespace DevComponents.Editors.DateTimeAdv
         private bool settingValue;
         private eDateTimePickerFormat format = eDateTimePickerFormat.Short;
         private string customFormat;
+        private string shownText = "";
 
         public DateTimeInput() { ApplyFormat(); }
 
@@ -101,6 +102,7 @@ namespace DevComponents.Editors.DateTimeAdv
                     ApplyFormat();
                 }
                 finally { settingValue = false; }
+                OnTextChanged(EventArgs.Empty);
             }
         }
 
@@ -129,6 +131,16 @@ namespace DevComponents.Editors.DateTimeAdv
             // A date picked by the user fills an empty input.
             if (empty && !settingValue) { empty = false; ApplyFormat(); }
             base.OnValueChanged(eventargs);
+            OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>TextChanged is raised once each time the shown date changes, also when code sets Value.</summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            string text = Text;
+            if (text == shownText) return;
+            shownText = text;
+            base.OnTextChanged(e);
         }
 
         private void ApplyFormat()

@@ -132,6 +132,7 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new TabItemCollection(this);
             strip = new TabStrip(this);
             Controls.Add(strip);

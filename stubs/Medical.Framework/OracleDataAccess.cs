@@ -126,6 +126,21 @@ namespace Medical.Common.Data
                     if (j > i + 1 && names.Contains(sql.Substring(i + 1, j - i - 1)))
                         c = '@';
                 }
+                else if (c == '-' && string.CompareOrdinal(sql, i, "--", 0, 2) == 0)
+                {
+                    // Oracle reads "--" as the start of a comment even with no space after it; MariaDB needs the space.
+                    int end = sql.IndexOf('\n', i);
+                    if (end < 0) end = sql.Length;
+                    sb.Append("-- ").Append(sql, i + 2, end - i - 2);
+                    i = end - 1;
+                    continue;
+                }
+                else if (c == '(' && string.CompareOrdinal(sql, i, "(+)", 0, 3) == 0)
+                {
+                    // Oracle's outer-join marker; the code uses it only inside a one-table subquery, where it changes nothing.
+                    i += 2;
+                    continue;
+                }
                 else if (char.IsDigit(c) && (i == 0 || !IsNamePart(sql[i - 1])))
                 {
                     int j = i;
