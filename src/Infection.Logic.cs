@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
-using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Medical.Common.Data;

@@ -1487,7 +1487,7 @@ namespace Medical.Resident.Infectious
                         // An existing CR_CRBFK0 row for this ID switches the hepatitis save from
                         // insert to update.
                         if (pdCrbfk.Tables[0].Rows.Count == 0) operateState = "0"; //新增
-                        else if (pdCrbfk.Tables[0].Rows.Count > 0) operateState = "1"; //修改
+                        else if (pdCrbfk.Tables[0].Rows.Count > 0) { operateState = "1"; fkIdStr = pdCrbfk.Tables[0].Rows[0]["FKID00"].ToString(); } //修改
                         OracleParameter[] fkParam = new OracleParameter[]{
                             new OracleParameter(":YXSJ00", strYXSJ),
                             new OracleParameter(":CXYGSJ", strCXYGSJ),

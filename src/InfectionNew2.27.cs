@@ -475,6 +475,7 @@ namespace Medical.Resident.Infectious
             this.chbGRLY_QT.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.chbGRLY_QT.TabIndex = 233;
             this.chbGRLY_QT.Text = "其它：";
+            this.chbGRLY_QT.CheckedChanged += new System.EventHandler(this.chbGRLY_QT_CheckedChanged);
             // 
             // checkBoxX38
             // 

@@ -162,7 +162,7 @@ namespace Medical.Resident.Infectious.Tests
         }
 
         [Fact]
-        public void Save_HepatitisB_WritesTheHepatitisCard()
+        public void Save_HepatitisB_WritesAndRewritesTheHepatitisCard()
         {
             SystemUtil.SystemParameters["ZS_CRBSFKQFK"] = "Y";
             InfectionNew2 card = NewCard();
@@ -174,12 +174,15 @@ namespace Medical.Resident.Infectious.Tests
             Tick(card, "cbYXSJ001", "cbHBCJG01", "cbYGJCJG0", "cbHBSJC0");
             Saved(Click(card, "butSave"));
 
+            F<TextBoxX>(card, "txtALT000").Text = "52";
+            Saved(Click(card, "butSave"));
+
             int djid = Convert.ToInt32(Cards().Rows[0]["DJID00"]);
             Assert.Equal("慢性", Cards().Rows[0]["BLFL02"]);
-            Assert.Equal("45", Row("CR_CRBFK0", "ZYID00", djid)["ALT000"].ToString());
+            Assert.Equal("52", Row("CR_CRBFK0", "ZYID00", djid)["ALT000"].ToString());
             DataRow fk = Row("YS_CRBFK0", "DJID00", djid);
             Assert.Equal("1", fk["CRBBS0"]);
-            Assert.Equal(45, Convert.ToInt32(fk["ALT000"]));
+            Assert.Equal(52, Convert.ToInt32(fk["ALT000"]));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
-// Stand-in for the framework's Oracle data access (Medical.Common.Data): runs the code's SQL unchanged on the private
-// MariaDB started in Oracle mode (--sql-mode=ORACLE), through MySqlConnector. OracleParameter values are bound by name
-// (":NAME" becomes "@NAME"); a transaction holds one connection until Commit or Rollback.
+// Stand-in for the framework's Oracle data access (Medical.Common.Data): runs the code's SQL on the private MariaDB
+// started in Oracle mode (--sql-mode=ORACLE), through MySqlConnector. OracleParameter values are bound by name
+// (":NAME" becomes "@NAME"); only what Oracle lexes differently is touched ("--comment", "(+)", "1and");
+// a transaction holds one connection until Commit or Rollback.
 using System;
 using System.Collections;
 using System.Collections.Generic;
