@@ -87,7 +87,7 @@ namespace Medical.Resident.Infectious
 
                 if (this.comDep.SelectedValue.ToString() != "0")
                 {
-                    strBud.Append(" and dqks00=" + this.deptId);
+                    strBud.Append(" and dqks00=" + this.comDep.SelectedValue);
                 }
                 if ( this.txtZYH000.Text.Trim() != "")
                 {

@@ -156,14 +156,12 @@ namespace Medical.Resident.Infectious
                     dt.Rows[0]["DQKSMC"] = this.txtKeShi.Text.Trim();
                     dt.Rows[0]["TKYSXM"] = this.EdtTKYS.Text.Trim();
                 }
-                IsPrint = true;
                 Fr3printf.fr3printf fr = new Fr3printf.fr3printf("Infecion.frx", dt, djid);
                 fr.WindowState = FormWindowState.Maximized;
                 fr.ShowDialog();
                 if (tabControl1.Tabs[1].Visible && SystemUtil.GetSystemParameter("ZS_XBBGFK", "N").ToLower() == "y")
                 {
-                    DataTable xb = OracleDataAccess.ExecuteDataSet("select * from CR_XBBGFK where DJID00=:DJID00",
-                        new OracleParameter[] { new OracleParameter(":DJID00", djid) }).Tables[0];
+                    DataTable xb = OracleDataAccess.ExecuteDataSet("select * from CR_XBBGFK where DJID00=:DJID00", key).Tables[0];
                     foreach (string col in new string[] { "KPBH00", "HZXM00", "HEJZXM", "BRNL00", "DQKSMC", "TKYSXM" })
                         xb.Columns.Add(col, typeof(string));
                     if (xb.Rows.Count > 0)
@@ -179,11 +177,9 @@ namespace Medical.Resident.Infectious
                     infection2.WindowState = FormWindowState.Maximized;
                     infection2.ShowDialog();
                 }
-                IsPrint = false;
             }
             catch (Exception ex)
             {
-                IsPrint = false;
                 MessageBox.Show(ex.Message, "传染病打印", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

@@ -327,8 +327,8 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Contains("当前科室无退回权限", Dialogs.Run(() => Ui.Click(f, "btnback_Click")));
             Parameter("ZS_CRBBGKSFZDSHKS", "101");
 
-            Assert.Contains("成功退回！", WithModal<FrmBackYY>(() => Ui.Click(f, "btnback_Click"),
-                back => { F<Control>(back, "txt_BackReason").Text = "地址不全"; Ui.Click(back, "btnConfirm_Click"); }));
+            Assert.Contains("成功退回！", Dialogs.Run(() => Ui.Click(f, "btnback_Click"), DialogResult.OK,
+                back => { if (back is FrmBackYY) { F<Control>(back, "txt_BackReason").Text = "地址不全"; Ui.Click(back, "btnConfirm_Click"); } }));
             DataRow card = Cards().Rows[0];
             Assert.Equal("3", card["ZT0000"].ToString());
             Assert.Equal("0", card["SFTJ00"].ToString());
@@ -349,23 +349,9 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Contains(Dialogs.Run(() => Ui.Click(f, "btnUpWithCard_Click")), m => m.StartsWith("只有乙型肝炎"));
             F<CheckBoxX>(f, "cbCRB007").Checked = true;
             FrmInfectionWithCard card = null;
-            WithModal<FrmInfectionWithCard>(() => Ui.Click(f, "btnUpWithCard_Click"), c => { card = c; c.Close(); });
+            Dialogs.Run(() => Ui.Click(f, "btnUpWithCard_Click"), DialogResult.Cancel, c => card = c as FrmInfectionWithCard ?? card);
             Assert.Equal("0", card.strType);
             Assert.Equal(djid, card.crbDjid.ToString());
-        }
-
-        /// <summary>Runs the action; when a modal T opens, hands it to answer (other dialogs are answered OK).</summary>
-        static List<string> WithModal<T>(Action action, Action<T> answer) where T : Form
-        {
-            Timer timer = new Timer { Interval = 40 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms)
-                    if (open is T && open.Modal) { timer.Stop(); answer((T)open); return; }
-            };
-            timer.Start();
-            try { return Dialogs.Run(action); }
-            finally { timer.Stop(); timer.Dispose(); }
         }
 
         [Fact]

@@ -119,7 +119,8 @@ namespace Medical.Common.Handler
             if (dt.Rows.Count == 0)
                 return null;
             DataRow r = dt.Rows[0];
-            Func<string, string> s = name => Convert.ToString(r[name]);
+            // An empty column is null, as the record system hands it (the code tests "!= null" before Substring).
+            Func<string, string> s = name => r[name] == DBNull.Value ? null : r[name].ToString();
             return new InpatientEntity
             {
                 InHospitalId = Convert.ToInt32(r["ZYID00"]), InHospitalNumber = s("ZYH000"), BedNumber = s("CWH000"),
