@@ -27,7 +27,7 @@ mariadb-install-db --no-defaults --user=root --datadir="$DIR/data" --auth-root-a
   --skip-test-db >"$DIR/install.log" 2>&1 || { cat "$DIR/install.log" >&2; exit 1; }
 setsid mariadbd --no-defaults --user=root --datadir="$DIR/data" --bind-address=127.0.0.1 --port="$PORT" \
   --socket="$SOCK" --pid-file="$DIR/mariadb.pid" --log-error="$DIR/error.log" --skip-log-bin \
-  --sql-mode=ORACLE --lower-case-table-names=1 \
+  --sql-mode=ORACLE,EMPTY_STRING_IS_NULL --lower-case-table-names=1 \
   --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci </dev/null >/dev/null 2>&1 &
 PID=$!
 trap 'kill $PID 2>/dev/null; rm -rf "$DIR"' ERR   # a failed start leaves no server behind

@@ -25,6 +25,8 @@ namespace Medical.Resident.Infectious.Tests
 
         public EntryTests()
         {
+            // Windows other tests destroyed are gone from Mono's X11 layer only once their events are handled.
+            Application.DoEvents();
             Cleanup();
             foreach (string id in new[] { Card, Bare })
             {
@@ -49,6 +51,7 @@ namespace Medical.Resident.Infectious.Tests
         public void Dispose()
         {
             foreach (Form f in forms) f.Dispose();
+            Application.DoEvents();
             Cleanup();
             foreach (KeyValuePair<string, string> p in oldParameters)
             {
@@ -196,8 +199,9 @@ namespace Medical.Resident.Infectious.Tests
         }
 
         /// <summary>A FrmInfectionChange shows the stored card 975001 in the panel the parameters choose.</summary>
-        static void AssertCard(Form f, Type type)
+        void AssertCard(Form f, Type type)
         {
+            forms.Add(f);
             Assert.IsType(type, Docked(f));
             Assert.Equal(Card, F<string>(f, "gsCRDJID"));
             Assert.Equal(Card, F<string>(Docked(f), "gsCRDJID"));

@@ -89,7 +89,8 @@ namespace Medical.Common.Data
                 {
                     if (parameters != null)
                         foreach (OracleParameter p in parameters)
-                            cmd.Parameters.AddWithValue("@" + p.ParameterName.TrimStart(':'), p.Value ?? DBNull.Value);
+                            // Oracle stores an empty string as NULL.
+                            cmd.Parameters.AddWithValue("@" + p.ParameterName.TrimStart(':'), p.Value == null || "".Equals(p.Value) ? DBNull.Value : p.Value);
                     return action(cmd);
                 }
             }
