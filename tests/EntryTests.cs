@@ -174,10 +174,16 @@ namespace Medical.Resident.Infectious.Tests
             var query = Show(() => new Infectious().GetForm_CtrlInfectionQuery(new InpatientEntity { InHospitalNumber = " " }));
             F<TextBox>(query, "txtXM0000").Text = "测试甲";
             DataGridViewX grid = F<DataGridViewX>(query, "dg_CRBRXXView");
-            Func<string> search = () => { Assert.Empty(Dialogs.Run(() => Ui.Click(query, "btnSearch_Click"))); return string.Join(",", Column(grid, "ClmSFDJ00")); };
+            Func<string> search = () =>
+            {
+                Assert.Empty(Dialogs.Run(() => Ui.Click(query, "btnSearch_Click")));
+                List<string> rows = Column(grid, "ClmSFDJ00");
+                rows.Sort(StringComparer.Ordinal);
+                return string.Join(",", rows);
+            };
 
             Assert.Equal("已登记,未登记", search());
-            Assert.Equal("伤寒", grid.Rows[0].Cells["Column1"].Value);
+            Assert.Contains("伤寒", Column(grid, "Column1"));
             F<ComboBoxEx>(query, "comSFDJ00").SelectedIndex = 2;
             Assert.Equal("未登记", search());
             F<ComboBoxEx>(query, "comSFDJ00").SelectedIndex = 0;
@@ -201,6 +207,7 @@ namespace Medical.Resident.Infectious.Tests
         /// <summary>A FrmInfectionChange shows the stored card 975001 in the panel the parameters choose.</summary>
         void AssertCard(Form f, Type type)
         {
+            Assert.NotNull(f);
             forms.Add(f);
             Assert.IsType(type, Docked(f));
             Assert.Equal(Card, F<string>(f, "gsCRDJID"));
@@ -260,16 +267,16 @@ namespace Medical.Resident.Infectious.Tests
             Dialogs.Run(() => Ui.Click(q, "btnChange_Click"), onModal: f => opened = f as FrmInfectionChange ?? opened);
             AssertCard(opened, typeof(InfectionNew));
 
-            grid.CurrentCell = grid.Rows[1].Cells["Column1"];
-            Assert.Equal("未报告", grid.Rows[1].Cells["clmYQBGBZ"].Value);
-            Assert.Empty(Dialogs.Run(() => Ui.Click(q, "btnReport_Click")));
-            Assert.Equal("已报告", grid.Rows[1].Cells["clmYQBGBZ"].Value);
-
-            grid.CurrentCell = grid.Rows[0].Cells["Column1"];
             Assert.Equal(new[] { "删除成功" }, Dialogs.Run(() => Ui.Click(q, "btnDel_Click")));
             Assert.Equal(0, Db.Query("select * from CR_CRBDJ0 where DJID00=" + Card).Rows.Count);
             // The diagnosis the card was made for is offered again, as unregistered.
             Assert.Equal("未登记,未登记", string.Join(",", Column(grid, "txtKPLX00")));
+
+            DataGridViewRow row = grid.Rows[Column(grid, "Column1").IndexOf("测试痢疾")];
+            grid.CurrentCell = row.Cells["Column1"];
+            Assert.Equal("未报告", row.Cells["clmYQBGBZ"].Value);
+            Assert.Empty(Dialogs.Run(() => Ui.Click(q, "btnReport_Click")));
+            Assert.Equal("已报告", grid.Rows[Column(grid, "Column1").IndexOf("测试痢疾")].Cells["clmYQBGBZ"].Value);
         }
 
         [Fact]

@@ -33,6 +33,8 @@ namespace EmrHost
                 return 2;
             }
             Application.EnableVisualStyles();
+            // The record system runs under the hospital's culture; the module parses dates as it does.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
             bool readOnly = Array.IndexOf(args, "readonly") > 0;
             IInfectious module = new Infectious();
             EventHandler doubleClick = (s, e) => Console.WriteLine("host: TabStripMouseDoubleClick from " + s.GetType().Name);

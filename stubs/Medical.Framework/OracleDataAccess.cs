@@ -137,6 +137,14 @@ namespace Medical.Common.Data
                     i = end - 1;
                     continue;
                 }
+                else if ((i == 0 || !IsNamePart(sql[i - 1])) && string.Compare(sql, i, "to_char(", 0, 8, StringComparison.OrdinalIgnoreCase) == 0
+                    && !HasSecondArgument(sql, i + 8))
+                {
+                    // Oracle's to_char of one argument is a plain conversion to text; MariaDB's wants a date.
+                    sb.Append("concat(");
+                    i += 7;
+                    continue;
+                }
                 else if (c == '(' && string.CompareOrdinal(sql, i, "(+)", 0, 3) == 0)
                 {
                     // Oracle's outer-join marker; the code uses it only inside a one-table subquery, where it changes nothing.
@@ -157,6 +165,23 @@ namespace Medical.Common.Data
                 sb.Append(c);
             }
             return sb.ToString();
+        }
+
+        /// <summary>Whether the argument list that starts at <paramref name="start"/> has a comma of its own.</summary>
+        static bool HasSecondArgument(string sql, int start)
+        {
+            int depth = 0;
+            char quote = '\0';
+            for (int i = start; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (quote != '\0') { if (c == quote) quote = '\0'; }
+                else if (c == '\'' || c == '"') quote = c;
+                else if (c == '(') depth++;
+                else if (c == ')') { if (depth-- == 0) return false; }
+                else if (c == ',' && depth == 0) return true;
+            }
+            return false;
         }
 
         static bool IsNamePart(char c)
