@@ -23,6 +23,7 @@ namespace DevComponents.DotNetBar
         public AccessibleRole AccessibleRole { get; set; }
         public eItemAlignment ItemAlignment { get; set; }
         public string Text { get { return text; } set { text = value; OnChanged(); } }
+        public override string ToString() { return Text; }
         public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
 
