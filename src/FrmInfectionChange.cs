@@ -87,6 +87,7 @@ namespace Medical.Resident.Infectious
                 {
                     infe = new Infection(this.gsCRZYID, this.gsCRDJID, this.jbmcStr, this.FkInfo);
                 }
+                infe.isGlycz = isGlycz;
                 infe.Dock = DockStyle.Fill;
                 this.Controls.Add(infe);
             }

@@ -385,9 +385,8 @@ namespace Medical.Resident.Infectious
                         else if (flag == 2)//value
                         {
                             // A box ending in the full-width colon takes the text of every
-                            // TextBoxX child, one entry per text box. A box with empty text throws
-                            // here.
-                            if (cbx.Text.Substring(cbx.Text.Length-1, 1) == "：")
+                            // TextBoxX child, one entry per text box.
+                            if (cbx.Text.EndsWith("："))
                             {
                                 foreach (Control ctrlTxt in control.Controls)
                                 {

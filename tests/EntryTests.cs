@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Medical.Common.Handler;
@@ -155,6 +156,22 @@ namespace Medical.Resident.Infectious.Tests
                     Assert.True(c.Value == Infectious.CheckIDCard(c.Key), c.Key + " should give " + c.Value);
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
+        public void CheckBoxValues_RoundTripThroughAPanel_IncludingABoxWithNoCaption()
+        {
+            var panel = new Panel();
+            var text = new TextBoxX { Text = "abc" };
+            panel.Controls.AddRange(new Control[] { new CheckBoxX { Text = "甲", Checked = true }, new CheckBoxX { Text = "", Checked = true },
+                new CheckBoxX { Text = "乙" }, new CheckBoxX { Text = "其他：", Checked = true }, text });
+            string value = Infectious.CheckBoxSelVal(panel, 2);
+            Assert.Equal("甲,,其他：abc", value);
+
+            Infectious.SetCheckBoxClear(panel);
+            Infectious.FillCheckboxData(panel, value);
+            Assert.Equal(new[] { true, true, false, true }, new[] { 0, 1, 2, 3 }.Select(i => ((CheckBoxX)panel.Controls[i]).Checked).ToArray());
+            Assert.Equal("abc", text.Text);
         }
 
         [Fact]

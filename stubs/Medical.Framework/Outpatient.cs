@@ -139,7 +139,7 @@ namespace Medical.Controller.CInfectious
         /// <summary>The patient's details when a card has been saved for the patient, else null.</summary>
         public ModelInfectionCard GetModelInfectNewVisit(string patientId)
         {
-            DataTable dt = OracleDataAccess.ExecuteDataSet("select b.* from BM_BRXXB0 b where b.BRID00=:BRID00 and exists (select 1 from INFECTION_CARD c where c.PATIENT_ID=:BRID00)",
+            DataTable dt = OracleDataAccess.ExecuteDataSet("select b.* from INFECTION_CARD c left join BM_BRXXB0 b on b.BRID00=c.PATIENT_ID where c.PATIENT_ID=:BRID00 and rownum = 1",
                 new OracleParameter(":BRID00", patientId)).Tables[0];
             if (dt.Rows.Count == 0)
                 return null;
