@@ -139,7 +139,7 @@ namespace Medical.Resident.Infectious
             {
                 DataGridViewRow row = dg_CRBRXXView.CurrentRow;
                 string djid = row.Cells["DJID00"].Value.ToString();
-                string sql = "delete from  YS_CRBDJ0  where djid00=" + djid;
+                string sql = "delete from  CR_CRBDJ0  where djid00=" + djid;
                 OracleDataAccess.ExecuteNoneQuery(sql);
                 MessageBox.Show("删除成功");
                 Query_bind();
