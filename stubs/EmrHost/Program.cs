@@ -37,7 +37,7 @@ namespace EmrHost
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
             bool readOnly = Array.IndexOf(args, "readonly") > 0;
             IInfectious module = new Infectious();
-            EventHandler doubleClick = (s, e) => Console.WriteLine("host: TabStripMouseDoubleClick from " + s.GetType().Name);
+            EventHandler doubleClick = (s, e) => Console.WriteLine("host: TabStripMouseDoubleClick from " + (s == null ? "null" : s.GetType().Name));
             Control panel;
             switch (args[0])
             {

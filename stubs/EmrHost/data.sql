@@ -2,15 +2,15 @@
 -- three inpatients with diagnoses (one already has a card), two outpatient registrations with cards dated a few
 -- days back, so FrmMZInfectionQuery lists them with its default date range. Ids stay below 100.
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRGZDW, BRLXDH, BRLXDZ, BRZY00, BRMZ00, BRJTDZ, BRXZSF, BRXZS0, BRXZX0)
-  VALUES (1, '张三', '男', '19800312', '身份证', '510107198003120011', '成都机床厂', '13800000001', '四川省成都市武侯区浆洗街1号', '工人', '汉族', '四川省成都市武侯区浆洗街1号', '四川省', '成都市', '武侯区');
+  VALUES (1, '张三', '男', '19800312', '身份证', '510107198003120013', '成都机床厂', '13800000001', '四川省成都市武侯区浆洗街1号', '工人', '汉族', '四川省成都市武侯区浆洗街1号', '四川省', '成都市', '武侯区');
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRGZDW, BRLXDH, BRLXDZ, BRZY00, BRMZ00, BRJTDZ, BRXZSF, BRXZS0, BRXZX0)
-  VALUES (2, '李四', '女', '19920708', '身份证', '510104199207080022', '锦江小学', '13800000002', '四川省成都市锦江区红星路2号', '教师', '汉族', '四川省成都市锦江区红星路2号', '四川省', '成都市', '锦江区');
+  VALUES (2, '李四', '女', '19920708', '身份证', '510104199207080020', '锦江小学', '13800000002', '四川省成都市锦江区红星路2号', '教师', '汉族', '四川省成都市锦江区红星路2号', '四川省', '成都市', '锦江区');
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, BRLXDZ, BRZY00, BRMZ00, BRLXR0)
   VALUES (3, '王小明', '男', DATE_FORMAT(SYSDATE - INTERVAL 8 MONTH, '%Y%m%d'), '身份证', NULL, '13800000003', '四川省绵阳市涪城区3号', '散居儿童', '汉族', '王大明');
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, BRLXDZ, BRZY00, BRMZ00)
-  VALUES (4, '赵六', '男', '19751120', '身份证', '510107197511200033', '13800000004', '四川省成都市武侯区望江路4号', '农民', '汉族');
+  VALUES (4, '赵六', '男', '19751120', '身份证', '510107197511200031', '13800000004', '四川省成都市武侯区望江路4号', '农民', '汉族');
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, BRLXDZ, BRZY00, BRMZ00)
-  VALUES (5, '钱七', '女', '20150601', '身份证', '510107201506010044', '13800000005', '四川省成都市武侯区浆洗街5号', '学生', '回族');
+  VALUES (5, '钱七', '女', '20150601', '身份证', '510107201506010048', '13800000005', '四川省成都市武侯区浆洗街5号', '学生', '回族');
 
 -- Inpatient stays (SJCYRQ 20991231: not discharged yet)
 INSERT INTO ZY_BRXXB0 (ZYID00, BRID00, ZYH000, XM0000, XB0000, CSRQ00, SFYYE0, RYKS00, DQKS00, RYRQ00, SJCYRQ, CWH000, RYCWH0, ZZYS00, SXYSXM)
@@ -22,9 +22,9 @@ INSERT INTO ZY_BRXXB0 (ZYID00, BRID00, ZYH000, XM0000, XB0000, CSRQ00, SFYYE0, R
 
 -- Case front pages (LSH000 = ZYID00), read to prefill a new card
 INSERT INTO BA_BRZYXX (LSH000, ZYH000, SFZH00, BRXM00, BRNL00, HYZK00, ZY0000, BRXB00, MZ0000, BRCSRQ, GZDW00, GZDH00, LXRXM0, XZZDH0, XZZSF0, XZZDQ0, XZZXS0, XZZXC0, CSSF00, CSXS00)
-  VALUES (1, 'Z000001', '510107198003120011', '张三', '44', '已婚', '工人', '男', '汉族', '19800312', '成都机床厂', '028-80000001', '张妻', '13800000001', '四川省', '成都市', '武侯区', '浆洗街1号', '四川省', '武侯区');
+  VALUES (1, 'Z000001', '510107198003120013', '张三', '44', '已婚', '工人', '男', '汉族', '19800312', '成都机床厂', '028-80000001', '张妻', '13800000001', '四川省', '成都市', '武侯区', '浆洗街1号', '四川省', '武侯区');
 INSERT INTO BA_BRZYXX (LSH000, ZYH000, SFZH00, BRXM00, BRNL00, HYZK00, ZY0000, BRXB00, MZ0000, BRCSRQ, GZDW00, GZDH00, LXRXM0, XZZDH0, XZZSF0, XZZDQ0, XZZXS0, XZZXC0, CSSF00, CSXS00)
-  VALUES (2, 'Z000002', '510104199207080022', '李四', '32', '未婚', '教师', '女', '汉族', '19920708', '锦江小学', '028-80000002', '李父', '13800000002', '四川省', '成都市', '锦江区', '红星路2号', '四川省', '锦江区');
+  VALUES (2, 'Z000002', '510104199207080020', '李四', '32', '未婚', '教师', '女', '汉族', '19920708', '锦江小学', '028-80000002', '李父', '13800000002', '四川省', '成都市', '锦江区', '红星路2号', '四川省', '锦江区');
 
 -- Diagnoses: infectious ones (XT_ICD900.SFCRB0 <> '0') ask for a card
 INSERT INTO BQ_BRZDXX (ZDXXID, ZYID00, ZDLB00, ZDM000, ZDMC00, ZDRQ00) VALUES (1, 1, '2', 'B16.900', '乙型病毒性肝炎', DATE_FORMAT(SYSDATE - INTERVAL 5 DAY, '%Y%m%d'));
@@ -32,12 +32,12 @@ INSERT INTO BQ_BRZDXX (ZDXXID, ZYID00, ZDLB00, ZDM000, ZDMC00, ZDRQ00) VALUES (2
 INSERT INTO BQ_BRZDXX (ZDXXID, ZYID00, ZDLB00, ZDM000, ZDMC00, ZDRQ00, CRDJID) VALUES (3, 2, '2', 'A01.000', '伤寒', DATE_FORMAT(SYSDATE - INTERVAL 4 DAY, '%Y%m%d'), '1');
 INSERT INTO BQ_BRZDXX (ZDXXID, ZYID00, ZDLB00, ZDM000, ZDMC00, ZDRQ00) VALUES (4, 3, '1', 'B08.400', '手足口病', DATE_FORMAT(SYSDATE - INTERVAL 2 DAY, '%Y%m%d'));
 
--- An inpatient card for 李四 (伤寒, submitted)
+-- An inpatient card for 李四 (伤寒, submitted); flags not listed take the schema's default '0' (not ticked)
 INSERT INTO CR_CRBDJ0 (DJID00, ZYID00, KPBH00, KPLX00, CRBBGK, HZXM00, BRXB00, BRCSRQ, ZJLX00, SFZH00, TYDWMC, BRLXDH,
   DZSF00, DZDJS0, DZXQ00, DZXZJD, DZC000, DZMPH0, BRLXDZ, BRZY00, BRLS00, NLDW00, FBRQ00, ZDRQ00, ZDSJ00, BLFL01,
   TKYS00, TKRQ00, JBMC00, ZDM000, ZDXXID, JCZCR0, CZY000, CZRQ00, CZSJ00, ZT0000, SFTJ00, CRB031)
-  VALUES (1, 2, '000001', '1', '1', '李四', '女', '19920708', '身份证', '510104199207080022', '锦江小学', '13800000002',
-  '四川省', '成都市', '锦江区', '书院街街道', '红星社区', '2号', '四川省成都市锦江区红星路2号', '教师', '本县区', '岁',
+  VALUES (1, 2, '000001', '1', '1', '李四', '女', '19920708', '身份证', '510104199207080020', '锦江小学', '13800000002',
+  '四川省', '成都市', '锦江区', '书院街街道', '红星社区', '2号', '四川省成都市锦江区红星路2号', '教师', '本县区', 'Y',
   DATE_FORMAT(SYSDATE - INTERVAL 6 DAY, '%Y%m%d'), DATE_FORMAT(SYSDATE - INTERVAL 4 DAY, '%Y%m%d'), '10:30:00', '确诊病例',
   '1001', DATE_FORMAT(SYSDATE - INTERVAL 4 DAY, '%Y%m%d'), '伤寒', 'A01.000', '3', '0', 1001,
   DATE_FORMAT(SYSDATE - INTERVAL 4 DAY, '%Y%m%d'), '10:40:00', '1', '1', '-1');
@@ -50,7 +50,7 @@ INSERT INTO SF_BRXXB0 (GHID00, BRID00, GHH000, BRXM00, JZKS00, JZYS00, GHZD00, F
 INSERT INTO CR_CRBDJ0 (DJID00, MZID00, KPBH00, KPLX00, CRBBGK, HZXM00, BRXB00, BRCSRQ, ZJLX00, SFZH00, HEJZXM, TYDWMC, BRLXDH,
   DZSF00, DZDJS0, DZXQ00, DZXZJD, DZC000, DZMPH0, BRLXDZ, BRZY00, BRLS00, FBRQ00, ZDRQ00, ZDSJ00, BLFL01,
   TKYS00, TKRQ00, JBMC00, ZDM000, JCZCR0, CZY000, CZRQ00, CZSJ00, ZT0000, SFTJ00, CRB002)
-  VALUES (11, 11, '000011', '1', '1', '赵六', '男', '19751120', '身份证', '510107197511200033', NULL, NULL, '13800000004',
+  VALUES (11, 11, '000011', '1', '1', '赵六', '男', '19751120', '身份证', '510107197511200031', NULL, NULL, '13800000004',
   '四川省', '成都市', '武侯区', '望江路街道', '望江社区', '4号', '四川省成都市武侯区望江路4号', '农民', '本县区',
   DATE_FORMAT(SYSDATE - INTERVAL 4 DAY, '%Y%m%d'), DATE_FORMAT(SYSDATE - INTERVAL 3 DAY, '%Y%m%d'), '09:15:00', '确诊病例',
   '1001', DATE_FORMAT(SYSDATE - INTERVAL 3 DAY, '%Y%m%d'), '霍乱', 'A00.900', '1', 1001,
@@ -58,7 +58,7 @@ INSERT INTO CR_CRBDJ0 (DJID00, MZID00, KPBH00, KPLX00, CRBBGK, HZXM00, BRXB00, B
 INSERT INTO CR_CRBDJ0 (DJID00, MZID00, KPBH00, KPLX00, CRBBGK, HZXM00, BRXB00, BRCSRQ, ZJLX00, SFZH00, HEJZXM, TYDWMC, BRLXDH,
   DZSF00, DZDJS0, DZXQ00, DZXZJD, DZC000, DZMPH0, BRLXDZ, BRZY00, BRLS00, FBRQ00, ZDRQ00, ZDSJ00, BLFL01,
   TKYS00, TKRQ00, JBMC00, ZDM000, JCZCR0, CZY000, CZRQ00, CZSJ00, ZT0000, SFTJ00, CRB062)
-  VALUES (12, 12, '000012', '1', '1', '钱七', '女', '20150601', '身份证', '510107201506010044', '钱母', '武侯小学', '13800000005',
+  VALUES (12, 12, '000012', '1', '1', '钱七', '女', '20150601', '身份证', '510107201506010048', '钱母', '武侯小学', '13800000005',
   '四川省', '成都市', '武侯区', '浆洗街街道', '浆洗社区', '5号', '四川省成都市武侯区浆洗街5号', '学生', '本县区',
   DATE_FORMAT(SYSDATE - INTERVAL 2 DAY, '%Y%m%d'), DATE_FORMAT(SYSDATE - INTERVAL 1 DAY, '%Y%m%d'), '14:05:00', '临床诊断病例',
   '1003', DATE_FORMAT(SYSDATE - INTERVAL 1 DAY, '%Y%m%d'), '手足口病', 'B08.400', '0', 1003,
