@@ -1,5 +1,6 @@
 using System;
 using System.Data.OracleClient;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,8 +38,8 @@ namespace Medical.Resident.Infectious.Tests
         {
             Db.Exec("insert into BM_BMBM00 (BMBH00, BMMC00, YYID00) values (990101, '测试门诊科', 1)");
             Db.Exec("insert into SF_BRXXB0 (GHID00, BRID00, GHH000, BRXM00, JZKS00) values (990201, 990201, 'T990201', '门诊测试', 990101)");
-            Db.Exec("insert into YS_CRBDJ0 (DJID00, MZID00, KPBH00, HZXM00, BRXB00, BRCSRQ, FBRQ00, ZDRQ00, TKRQ00, JBMC00, CRB001, ZT0000) "
-                + "values (990301, 990201, 'K990301', '门诊测试', '男', '20000101', :D, :D, :D, '鼠疫', '-1', '1')", new OracleParameter(":D", today));
+            Db.Exec("insert into YS_CRBDJ0 (DJID00, MZID00, KPBH00, HZXM00, BRXB00, BRCSRQ, FBRQ00, ZDRQ00, ZDSJ00, TKRQ00, JBMC00, CRB001, ZT0000) "
+                + "values (990301, 990201, 'K990301', '门诊测试', '男', '20000101', :D, :D, '08:00:00', :D, '鼠疫', '-1', '1')", new OracleParameter(":D", today));
         }
 
         public void Dispose()
@@ -82,6 +83,20 @@ namespace Medical.Resident.Infectious.Tests
                 Assert.Equal("门诊测试", Ui.Get<Control>(form, "txtHZXM00").Text);
                 Assert.Equal("测试门诊科", Ui.Get<Control>(form, "txtKeiShi").Text);
                 Assert.True(Ui.Get<CheckBox>(form, "cbCRB001").Checked);
+            }
+        }
+
+        [Fact]
+        public void ShowCard_Print_ShowsTheStoredCard()
+        {
+            using (var form = Ui.Loaded(new FrmShowMZInFectous("990301")))
+            {
+                FastReport.Report report = null;
+                Dialogs.Run(() => Ui.Click(form, "btnPrint_Click"), DialogResult.OK, f => report = ((FastReport.Preview.PreviewControl)f.Controls[0]).Report);
+                Assert.EndsWith("传染病报告卡.frx", report.FileName);
+                Assert.Equal("门诊测试", report.PreparedData.Tables["Data"].Rows[0]["HZXM00"]);
+                foreach (Match m in Regex.Matches(report.ReportText, @"\[(\w+)\.(\w+)\]"))
+                    Assert.True(report.PreparedData.Tables[m.Groups[1].Value].Columns.Contains(m.Groups[2].Value), m.Value);
             }
         }
     }

@@ -272,6 +272,14 @@ namespace Medical.Resident.Infectious.Tests
             int djid = StdCard();
             InfectionNew2 card = NewCard();
             Assert.Equal(new[] { "Infecion " + djid, "报表打印" }, Click(card, "btnPrint"));
+            SystemUtil.SystemParameters.Remove("ZS_SMSNHYYXXBFK");
+            FastReport.Report std = null;
+            Assert.Equal(new[] { "Infecion " + djid, "报表打印" }, Dialogs.Run(() => Ui.Call(F<ButtonItem>(card, "btnPrint"), "RaiseClick"), DialogResult.OK,
+                f => { if (f is FrmInfection2_Print) std = F<FastReport.Preview.PreviewControl>(f, "ReportPrint").Report; }));
+            Assert.EndsWith("Infection2.frx", std.FileName);
+            Assert.Equal("本市", std.PreparedData.Tables["Data"].Rows[0]["BRHJ00"]);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(std.ReportText, @"\[(\w+)\.(\w+)\]"))
+                Assert.True(std.PreparedData.Tables[m.Groups[1].Value].Columns.Contains(m.Groups[2].Value), m.Value);
         }
 
         [Fact]
