@@ -536,7 +536,7 @@ namespace Medical.Resident.Infectious
         /// <summary>就诊前使用抗生素：填写抗生素名称</summary>
         private void checkBoxX34_CheckedChanged(object sender, EventArgs e)
         {
-            txtKSS.Enabled = checkBoxX34.Checked;
+            txtKSS.ReadOnly = !checkBoxX34.Checked;
             if (!checkBoxX34.Checked)
                 txtKSS.Text = "";
         }

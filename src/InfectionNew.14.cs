@@ -342,6 +342,15 @@ namespace Medical.Resident.Infectious
                     panelEx2.Enabled = true;
                     panelEx3.Enabled = true;
                 }
+                else
+                {
+                    btnDel.Enabled = false;
+                    butSave.Enabled = false;
+                    panelEx2.Enabled = false;
+                    panelEx3.Enabled = false;
+                    panelEx30.Enabled = false;
+                    panelEx31.Enabled = false;
+                }
 
                 if (dt.Rows.Count > 0 && dt.Rows[0]["ZT0000"].ToString().Trim() == "1")
                 {

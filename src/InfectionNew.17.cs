@@ -460,9 +460,9 @@ namespace Medical.Resident.Infectious
                 }
                 string sql = "select bglxid,zt0000 from  CR_CRBDJ0  where djid00="+ crbid;
                 DataTable dt = OracleDataAccess.ExecuteDataSet(sql).Tables[0];
-                // When nothing is selected, gsCRDJID was already queried above, but deletion still
-                // stops here. Only a combo selection can be deleted.
-                if (cmbSelect.SelectedItem == null)
+                // The history box, when shown, must have a selection; a card opened by its id
+                // (box hidden) deletes gsCRDJID.
+                if (cmbSelect.Visible && cmbSelect.SelectedItem == null)
                 {
                     MessageBox.Show("请选择要删除的报告！");
                     return;
@@ -500,9 +500,9 @@ namespace Medical.Resident.Infectious
                 OracleDataAccess.ExecuteNoneQuery("update bq_brzdxx set CRDJID='' where CRDJID='" + crbid + "' and zyid00='" + zyid + "' ");
                 OracleDataAccess.Commit();
                 
-                // In query mode, the hosting change form is closed instead of refreshing the
-                // combo.
-                if (isQuery)
+                // In query mode, or for a card opened by its id (history box hidden), the hosting
+                // change form is closed instead of refreshing the combo.
+                if (isQuery || !cmbSelect.Visible)
                 {
                     if (this.ParentForm.Name == "FrmInfectionChange")
                     {
@@ -512,7 +512,7 @@ namespace Medical.Resident.Infectious
                 }
                 else
                 {
-                    // This relies on the selection being non-null, which was checked above.
+                    // The box is shown here, so its selection was checked above.
                     cmbSelect.Items.RemoveAt(cmbSelect.SelectedIndex);
                     // Once the last card is removed, the page resets to new-card entry, the same
                     // as btnAdd_Click.

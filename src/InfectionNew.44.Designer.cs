@@ -501,7 +501,6 @@ namespace Medical.Resident.Infectious
             this.Name = "InfectionNew";
             this.Size = new System.Drawing.Size(890, 644);
             this.Load += new System.EventHandler(this.Infection_Load);
-            this.tabControl1.MouseDoubleClick += (s, e) => { if (bw != null) bw(this, e); };
             this.panelEx1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
             this.tabControl1.ResumeLayout(false);

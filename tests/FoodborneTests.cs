@@ -123,6 +123,9 @@ namespace Medical.Resident.Infectious.Tests
             F<CheckBoxX>(f, "QS2").Checked = true;
             F<CheckBoxX>(f, "checkBoxX36").Checked = true;
             F<CheckBoxX>(f, "checkBoxX38").Checked = true;
+            F<CheckBoxX>(f, "checkBoxX34").Checked = true;
+            Assert.False(F<TextBoxX>(f, "txtKSS").ReadOnly);
+            F<TextBoxX>(f, "txtKSS").Text = "头孢";
             DataGridView food = F<DataGridView>(f, "dgvDetail1");
             DataGridViewRow row = food.Rows[food.Rows.Add()];
             row.Cells["SWMC00"].Value = "凉拌菜";
@@ -139,6 +142,7 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal("K1", F<TextBoxX>(again, "txtKPBH01").Text);
             Assert.True(F<CheckBoxX>(again, "QS2").Checked);
             Assert.True(F<CheckBoxX>(again, "checkBoxX36").Checked);
+            Assert.Equal("头孢", F<TextBoxX>(again, "txtKSS").Text);
             DataGridViewRow shown = F<DataGridView>(again, "dgvDetail1").Rows[0];
             Assert.Equal("凉拌菜", shown.Cells["SWMC00"].Value);
             Assert.Equal("菜市场", shown.Cells["GMDD00"].Value);

@@ -373,9 +373,30 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal(IdNumber, F<TextBoxX>(fresh, "txtSFZH00").Text);
             Assert.Equal("伤寒", F<System.Windows.Forms.TextBox>(fresh, "txtDiagnoses").Text);
 
+            Parameter("ZS_CRBCXSFXGSC", "N");
             InfectionNew query = Open(() => new InfectionNew(Zyid.ToString(), first, "伤寒", "无"));
             Assert.False(F<ButtonItem>(query, "btnCommit").Visible);
             Assert.True(F<CheckBoxX>(query, "cbCRB031").Checked);
+            Assert.False(F<ButtonItem>(query, "butSave").Enabled);
+            Assert.False(F<ButtonItem>(query, "btnDel").Enabled);
+            Assert.False(F<PanelEx>(query, "panelEx3").Enabled);
+        }
+
+        [Fact]
+        public void Delete_OfACardOpenedByItsId_RemovesIt_AndClosesTheQueryWindow()
+        {
+            Parameter("ZS_CRBCXSFXGSC", "Y");
+            InfectionNew stored = Open(() => new InfectionNew(Zyid.ToString(), StoreCard("1", "1"), "伤寒"));
+            Assert.Contains("删除成功！", Dialogs.Run(() => Ui.Click(stored, "btnDel_Click"), DialogResult.Yes));
+            Assert.Equal(0, Cards().Rows.Count);
+            string djid = StoreCard("1", "1");
+            FrmInfectionChange window = new FrmInfectionChange(Zyid.ToString(), djid, "伤寒", true);
+            Dialogs.Run(() => { window.Show(); Application.DoEvents(); });
+            InfectionNew card = F<InfectionNew>(window, "infeNew");
+            Assert.True(F<ButtonItem>(card, "btnDel").Enabled);
+            Assert.Contains("删除成功！", Dialogs.Run(() => Ui.Click(card, "btnDel_Click"), DialogResult.Yes));
+            Assert.Equal(0, Cards().Rows.Count);
+            Assert.True(window.IsDisposed);
         }
 
         [Fact]
@@ -412,16 +433,16 @@ namespace Medical.Resident.Infectious.Tests
         }
 
         [Fact]
-        public void TabStripDoubleClick_AndExit_RaiseTheHostsHandler()
+        public void Exit_RaisesTheHostsHandler_ButTheTabStripDoesNot()
         {
             InfectionNew f = NewCard();
             int raised = 0;
             new Infectious().Event_Infection_TabStripMouseDoubleClick(f, (s, e) => raised++);
             foreach (Control strip in F<DevComponents.DotNetBar.TabControl>(f, "tabControl1").Controls)
                 if (strip is TabStrip) Ui.Call(strip, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
-            Assert.Equal(1, raised);
+            Assert.Equal(0, raised);
             Ui.Click(f, "buttonItem4_Click");
-            Assert.Equal(2, raised);
+            Assert.Equal(1, raised);
         }
     }
 }
