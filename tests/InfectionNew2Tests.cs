@@ -143,6 +143,8 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal(0, Cards().Rows.Count);
             Tick(card, "chbHJ1", "checkBoxX28", "chbWH4", "chbHY1", "checkBoxX32", "chbLB1", "chbLB10", "chbLB101");
             F<DateTimeInput>(card, "dateJZRQ").Value = DateTime.Today;
+            Assert.Contains("【婚姻情况】", string.Join("", Click(card, "butSave")));
+            Assert.True(F<System.Windows.Forms.Control>(card, "penHyzk").Visible);
             Tick(card, "checkBoxX6", "chkFK0019", "chkFK0030", "chkFK0033", "chkFK0044", "chkFK0062");
             F<TextBoxX>(card, "txtCheck").Text = "市疾控中心";
             Saved(Click(card, "butSave"));

@@ -164,13 +164,17 @@ namespace Medical.Resident.Infectious.Tests
             Fill(card, IdCard);
             C<CheckBoxX>(card, "cbCRB039").Checked = true;
             Assert.Contains("需填写【性病报告附卡】", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));
-            foreach (string group in new[] { "panel3", "panel1", "panel2", "panel4", "penHyzk", "penJcs", "penXbs", "penGrtj", "penYbly", "panSysjcjl" })
+            foreach (string group in new[] { "panel3", "panel1", "panel2", "panel4" })
                 Tick(C<Control>(card, group));
             Tick(C<SplitContainer>(card, "splitContainer2").Panel1);
             C<CheckBoxX>(card, "chbLB10").Checked = true;
             C<CheckBoxX>(card, "chbLB101").Checked = true;
             C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(card, "dateTimeInput2").Value = DateTime.Today;
             C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(card, "dateTimeInput4").Value = DateTime.Today;
+            Assert.Contains("【婚姻情况】", string.Join("", Dialogs.Run(() => Ui.Click(card, "butSave_Click"))));
+            Assert.True(C<Control>(card, "penHyzk").Visible);
+            foreach (string group in new[] { "penHyzk", "penJcs", "penXbs", "penGrtj", "penYbly", "panSysjcjl" })
+                Tick(C<Control>(card, group));
             C<Control>(card, "txtWHCD").Text = "高中";
             C<Control>(card, "txtCheck").Text = "疾控中心";
             Assert.Contains("保存成功！", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));

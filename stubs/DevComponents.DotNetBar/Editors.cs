@@ -59,7 +59,7 @@ namespace DevComponents.Editors.DateTimeAdv
 
     /// <summary>
     /// A date picker that can also be empty: an empty input shows no text, its Value is
-    /// <c>new DateTime()</c>, and it starts empty. Setting a date earlier than the picker allows empties it.
+    /// <c>new DateTime()</c>, and it starts empty. Setting a date earlier than the picker allows empties it. A Custom format with no CustomFormat shows the short date.
     /// </summary>
     public class DateTimeInput : DateTimePicker, VisualControlBase, PopupItemControl, ISupportInitialize
     {
@@ -114,7 +114,7 @@ namespace DevComponents.Editors.DateTimeAdv
                 switch (format)
                 {
                     case eDateTimePickerFormat.Long: return base.Value.ToLongDateString();
-                    case eDateTimePickerFormat.Custom: return base.Value.ToString(customFormat);
+                    case eDateTimePickerFormat.Custom when !string.IsNullOrEmpty(customFormat): return base.Value.ToString(customFormat);
                     default: return base.Value.ToShortDateString();
                 }
             }
@@ -149,7 +149,7 @@ namespace DevComponents.Editors.DateTimeAdv
             switch (format)
             {
                 case eDateTimePickerFormat.Long: base.Format = DateTimePickerFormat.Long; break;
-                case eDateTimePickerFormat.Custom: base.Format = DateTimePickerFormat.Custom; base.CustomFormat = customFormat; break;
+                case eDateTimePickerFormat.Custom when !string.IsNullOrEmpty(customFormat): base.Format = DateTimePickerFormat.Custom; base.CustomFormat = customFormat; break;
                 default: base.Format = DateTimePickerFormat.Short; break;
             }
         }

@@ -186,11 +186,11 @@ namespace DevComponents.DotNetBar
                 if (tab.Visible) { SelectedTab = tab; return; }
         }
 
-        /// <summary>Shows the selected tab's panel and hides the others.</summary>
+        /// <summary>Shows the selected tab's panel and hides the others; only panels standing in this control are pages.</summary>
         internal void ShowSelected()
         {
             foreach (TabItem tab in Tabs)
-                if (tab.AttachedControl != null) tab.AttachedControl.Visible = tab == selectedTab;
+                if (tab.AttachedControl != null && tab.AttachedControl.Parent == this) tab.AttachedControl.Visible = tab == selectedTab;
             strip.Invalidate();
         }
 
