@@ -104,7 +104,7 @@ namespace Medical.Resident.Infectious
                 OracleDataAccess.ExecuteNoneQuery("update bq_brzdxx set CRDJID='' where CRDJID=:CRDJID and ZYID00=:ZYID00",
                     new OracleParameter(":CRDJID", crbid), new OracleParameter(":ZYID00", long.Parse(gsCRZYID)));
                 OracleDataAccess.Commit();
-                if (isQuery)
+                if (isQuery || !cmbSelect.Visible)
                 {
                     if (this.ParentForm != null && this.ParentForm.Name == "FrmInfectionChange")
                     {

@@ -245,6 +245,10 @@ namespace Medical.Resident.Infectious.Tests
             Db.Exec("update CR_CRBDJ0 set ZT0000='0' where DJID00=:D", new OracleParameter(":D", djid));
             Dialogs.Run(() => Ui.Click(card, "btnDel_Click"), DialogResult.Yes);
             Assert.Equal(0, Cards().Rows.Count);
+            djid = SavedCard();
+            card = Open(() => host.GetForm_Infection(Zyid, djid, "乙型病毒性肝炎", true));
+            Assert.Contains("删除成功！", Dialogs.Run(() => Ui.Click(card, "btnDel_Click"), DialogResult.Yes));
+            Assert.Equal(0, Cards().Rows.Count);
         }
 
         [Fact]
