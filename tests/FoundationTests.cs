@@ -1,6 +1,5 @@
 using System;
 using System.Data.OracleClient;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -95,8 +94,7 @@ namespace Medical.Resident.Infectious.Tests
                 Dialogs.Run(() => Ui.Click(form, "btnPrint_Click"), DialogResult.OK, f => report = ((FastReport.Preview.PreviewControl)f.Controls[0]).Report);
                 Assert.EndsWith("传染病报告卡.frx", report.FileName);
                 Assert.Equal("门诊测试", report.PreparedData.Tables["Data"].Rows[0]["HZXM00"]);
-                foreach (Match m in Regex.Matches(report.ReportText, @"\[(\w+)\.(\w+)\]"))
-                    Assert.True(report.PreparedData.Tables[m.Groups[1].Value].Columns.Contains(m.Groups[2].Value), m.Value);
+                Ui.NamesOnlyRegisteredColumns(report);
             }
         }
     }

@@ -280,8 +280,7 @@ namespace Medical.Resident.Infectious.Tests
                 f => { if (f is FrmInfection2_Print) std = F<FastReport.Preview.PreviewControl>(f, "ReportPrint").Report; }));
             Assert.EndsWith("Infection2.frx", std.FileName);
             Assert.Equal("本市", std.PreparedData.Tables["Data"].Rows[0]["BRHJ00"]);
-            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(std.ReportText, @"\[(\w+)\.(\w+)\]"))
-                Assert.True(std.PreparedData.Tables[m.Groups[1].Value].Columns.Contains(m.Groups[2].Value), m.Value);
+            Ui.NamesOnlyRegisteredColumns(std);
         }
 
         [Fact]

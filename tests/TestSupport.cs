@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Medical.Common.Data;
 using Xunit;
@@ -85,6 +86,13 @@ namespace Medical.Resident.Infectious.Tests
             host.Show();
             Application.DoEvents();
             return control;
+        }
+
+        /// <summary>Fails unless every [Source.Column] the report's template names was registered with it.</summary>
+        public static void NamesOnlyRegisteredColumns(FastReport.Report report)
+        {
+            foreach (Match m in Regex.Matches(report.ReportText, @"\[(\w+)\.(\w+)\]"))
+                Assert.True(report.PreparedData.Tables[m.Groups[1].Value].Columns.Contains(m.Groups[2].Value), m.Value);
         }
     }
 
