@@ -198,17 +198,17 @@ namespace Medical.Resident.Infectious
 
         private void Valuenext1(DevComponents.DotNetBar.Controls.TextBoxX txt0, DevComponents.DotNetBar.Controls.TextBoxX txt1, DevComponents.DotNetBar.Controls.TextBoxX txt2, DevComponents.DotNetBar.Controls.TextBoxX txt3, DevComponents.DotNetBar.Controls.TextBoxX txt4, string str1, string str2, string str3)
         {
-            txt0.Text = txt0.Text == "" ? str1 + "： " + txt1.Text : "\r\n" + str1 + "： " + txt1.Text;
-            txt0.Text = txt0.Text == "" ? str2 + "：" + txt2.Text : "\r\n" + str2 + "：" + txt2.Text;
+            txt0.Text = txt0.Text == "" ? str1 + "： " + txt1.Text : txt0.Text + "\r\n" + str1 + "： " + txt1.Text;
+            txt0.Text = txt0.Text == "" ? str2 + "：" + txt2.Text : txt0.Text + "\r\n" + str2 + "：" + txt2.Text;
 
             if (checkBoxX13.Checked == true)//病例伴有意识恍惚或者意识混乱病
             {
-                txt0.Text = txt0.Text == "" ? str3 + "：" + txt3.Text : "\r\n" + str3 + "：" + txt3.Text;
-                txt0.Text = txt0.Text == "" ? "病例伴有意识恍惚或者意识混乱病：" + txt4.Text : "\r\n" + "病例伴有意识恍惚或者意识混乱病" + "：" + txt4.Text;
+                txt0.Text = txt0.Text == "" ? str3 + "：" + txt3.Text : txt0.Text + "\r\n" + str3 + "：" + txt3.Text;
+                txt0.Text = txt0.Text == "" ? "病例伴有意识恍惚或者意识混乱病：" + txt4.Text : txt0.Text + "\r\n" + "病例伴有意识恍惚或者意识混乱病" + "：" + txt4.Text;
             }
             else
             {
-                txt0.Text = txt0.Text == "" ? str3 + "：" + txt3.Text : "\r\n" + str3 + "：" + txt3.Text;
+                txt0.Text = txt0.Text == "" ? str3 + "：" + txt3.Text : txt0.Text + "\r\n" + str3 + "：" + txt3.Text;
             }
         }
 
@@ -230,7 +230,7 @@ namespace Medical.Resident.Infectious
                 }
                 el0 = el0.Substring(1);
                
-                txt_date3.Text = txt_date3.Text == "" ? str1 + "：" + el0 : "\r\n" + str1 + "：" + el0;
+                txt_date3.Text = txt_date3.Text == "" ? str1 + "：" + el0 : txt_date3.Text + "\r\n" + str1 + "：" + el0;
             }
 
             if (BCB.Count != 0)//病死率
@@ -240,7 +240,7 @@ namespace Medical.Resident.Infectious
                 {
                     el1 = el1 + ',' + BCB[i];
                 }
-                txt_date3.Text = txt_date3.Text == "" ? "病死率" + "：" + el1 : "\r\n" + "病死率" + "：" + el1;
+                txt_date3.Text = txt_date3.Text == "" ? "病死率" + "：" + el1 : txt_date3.Text + "\r\n" + "病死率" + "：" + el1;
             }
 
             if (zhongdu.Count != 0)//食物中毒
@@ -250,7 +250,7 @@ namespace Medical.Resident.Infectious
                 {
                     el2 = el2 + ',' + zhongdu[i];
                 }
-                txt_date3.Text = txt_date3.Text == "" ? "食物中毒" + "：" + el2 : "\r\n" + "食物中毒" + "：" + el2;
+                txt_date3.Text = txt_date3.Text == "" ? "食物中毒" + "：" + el2 : txt_date3.Text + "\r\n" + "食物中毒" + "：" + el2;
             }
 
             if (Lj.Count != 0)//科室/车间/班组/工种
@@ -260,12 +260,12 @@ namespace Medical.Resident.Infectious
                 {
                     el3 = el3 + ',' + Lj[i];
                 }
-                txt_date3.Text = txt_date3.Text == "" ? "科室/车间/班组/工种" + "：" + el3 : "\r\n" + "科室/车间/班组/工种" + "：" + el3;
+                txt_date3.Text = txt_date3.Text == "" ? "科室/车间/班组/工种" + "：" + el3 : txt_date3.Text + "\r\n" + "科室/车间/班组/工种" + "：" + el3;
             }
 
             if (cbYGTZ00.Checked == true)//已观察、隔离接触者
             {
-                txt_date3.Text = txt_date3.Text == "" ? "已观察、隔离接触者" + "：" + dateCXYGSJ.Value : "\r\n" + "已观察、隔离接触者" + "：" + dateCXYGSJ.Value;
+                txt_date3.Text = txt_date3.Text == "" ? "已观察、隔离接触者" + "：" + dateCXYGSJ.Value : txt_date3.Text + "\r\n" + "已观察、隔离接触者" + "：" + dateCXYGSJ.Value;
             }
         }
         /// <summary>
@@ -450,9 +450,8 @@ namespace Medical.Resident.Infectious
                                     // field initialisation.
                                     model.PATIENT_ID = visit.Patient.ID;
                                     model.VISIT_ID = visit.ID;
-                                    // Every CheckBoxX inside these panels must have a Tag once
-                                    // ticked, or ToString throws here and nothing is saved.
-                                    model.ITEM_DATA = t.Tag.ToString();
+                                    // A CheckBoxX without a Tag is saved with empty item data.
+                                    model.ITEM_DATA = Convert.ToString(t.Tag);
                                     model.REMARK = "有值";
                                     List.Add(model);
                                 }
