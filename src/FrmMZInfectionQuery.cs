@@ -50,8 +50,8 @@ namespace Medical.Resident.Infectious
         {
             try
             {
-                StringBuilder strSql = new StringBuilder(string.Format(@"SELECT decode(a.sfqr00,'Y','是','否') sfqrmc,a.* 
-                    FROM Vw_ys_mzcrdj_ybg a where rownum <= 2000 "));
+                StringBuilder strSql = new StringBuilder(string.Format(@"SELECT * FROM (SELECT decode(a.sfqr00,'Y','是','否') sfqrmc,a.* 
+                    FROM Vw_ys_mzcrdj_ybg a where 1=1 "));
                 if (comDep.SelectedValue.ToString() != "0")
                 {
                     strSql.Append("and jzks00=" + comDep.SelectedValue.ToString());
@@ -74,7 +74,7 @@ namespace Medical.Resident.Infectious
                 {
                     strSql.Append(" and brxm00='" + txtXM0000.Text.Trim().Replace("'", "''") + "'");
                 }
-                strSql.Append(" order by DJID00  desc ");
+                strSql.Append(" order by DJID00  desc ) where rownum <= 2000 ");
                 DataTable dt = OracleDataAccess.ExecuteDataSet(strSql.ToString()).Tables[0];
                 this.dg_CRBRXXView.AutoGenerateColumns = false;
                 this.dg_CRBRXXView.DataSource = dt;
