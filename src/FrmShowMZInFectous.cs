@@ -397,6 +397,7 @@ namespace Medical.Resident.Infectious
                 
             }
 
+            dt.Columns.Add("CSRQY0", typeof(string));
             dt.Columns.Add("CSRQM0", typeof(string));
             dt.Columns.Add("CSRQD0", typeof(string));
             // The date columns are read as text in year-month-day order: characters 0-3 are the

@@ -458,10 +458,10 @@ WHERE NOT EXISTS (SELECT 1 FROM CR_CRBDJ0 A WHERE A.ZYID00 = B.ZYID00);
 -- Outpatient cards: the report cards that belong to an outpatient registration (MZID00)
 CREATE VIEW YS_CRBDJ0 AS SELECT * FROM CR_CRBDJ0 WHERE MZID00 IS NOT NULL;
 
--- Outpatient card for printing: BRSZNL whole years (empty under one year), CSRQY0 birth year; NLDW00 and the
+-- Outpatient card for printing: BRSZNL whole years (empty under one year); NLDW00 and the
 -- split date parts are added by the code
 CREATE VIEW VW_YS_MZCRDJ AS
-SELECT NULLIF(TIMESTAMPDIFF(YEAR, STR_TO_DATE(Y.BRCSRQ, '%Y%m%d'), SYSDATE), 0) BRSZNL, SUBSTR(Y.BRCSRQ, 1, 4) CSRQY0,
+SELECT NULLIF(TIMESTAMPDIFF(YEAR, STR_TO_DATE(Y.BRCSRQ, '%Y%m%d'), SYSDATE), 0) BRSZNL,
   (SELECT ZWXM00 FROM BM_YGBM00 WHERE YGBH00 = Y.TKYS00) TKYSXM,
   Y.DJID00, Y.ZYID00, Y.MZID00, Y.BGLXID, Y.CZY000, Y.HZXM00, Y.BRXB00, Y.BRCSRQ,
   Y.SFZH00, Y.ZJLX00, Y.TYDWMC, Y.BRLXDH, Y.DZSF00, Y.DZDJS0, Y.DZXQ00, Y.DZXZJD,
