@@ -183,9 +183,9 @@ namespace Medical.Resident.Infectious
             }
             cmbSelect.SelectedIndex = 0;
             idValue.TryGetValue(cmbSelect.SelectedItem.ToString(), out intDjid);
-            // xddjid overrides the first report whenever it is set or correction mode is ticked.
+            // xddjid overrides the first report whenever it is set.
             // It must then hold an Int32 value, or Convert.ToInt32 throws.
-            if (xddjid != "" || cbDZBG.Checked)
+            if (xddjid != "")
             {
                 intDjid = Convert.ToInt32(xddjid);
             }
@@ -498,9 +498,11 @@ namespace Medical.Resident.Infectious
             }
 
             dateZDRQ01.Value = DateTime.ParseExact(dr["ZDRQ00"].ToString(), "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture);
-            // TKRQ00 is parsed without the empty check used above, so it must be a valid date
-            // here.
-            dateTKRQ01.Value = DateTime.ParseExact(dr["TKRQ00"].ToString(), "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture);
+            // TKRQ00 is parsed only when it is not empty, as above.
+            if (dr["TKRQ00"].ToString() != "")
+            {
+                dateTKRQ01.Value = DateTime.ParseExact(dr["TKRQ00"].ToString(), "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture);
+            }
             EdtTKYS1.Text = EdtTKYS.Text;//医疗机构医师签名 
             txtKeShi1.Text = this.inpatient.CurrentDeptName;
 
