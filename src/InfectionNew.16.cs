@@ -1211,8 +1211,8 @@ namespace Medical.Resident.Infectious
                     try
                     {
                         OracleDataAccess.BeginTransaction();
-                        // A new DJID00 is taken here. Every later write uses djid, and the flag
-                        // update uses gsCRDJID.
+                        // A new DJID00 is taken here. Every later write, including the flag
+                        // update, uses djid.
                         gsCRDJID = GetSequence("SQ_CR_CRBDJ0_DJID00");
                         djid = gsCRDJID;
 
@@ -1362,7 +1362,7 @@ namespace Medical.Resident.Infectious
                 }
 
 
-                // The disease flags are written in a separate statement keyed by gsCRDJID. Some
+                // The disease flags are written in a separate statement keyed by djid. Some
                 // columns are always written as false.
                 crbdjFlag = OracleDataAccess.ExecuteNoneQuery(
                  "update CR_CRBDJ0 set CRB001=" + BoolToStr(cbCRB001.Checked) +
@@ -1438,7 +1438,7 @@ namespace Medical.Resident.Infectious
                     "  ,CRB097=" + BoolToStr(cbCRB097.Checked) +
                     "  ,CRB098=" + BoolToStr(cbCRB098.Checked) +
                     "  ,CRB099=" + BoolToStr(cbCRB099.Checked) +
-                    "  WHERE DJID00=" + gsCRDJID);
+                    "  WHERE DJID00=" + djid);
                 #region 保存性病报告附卡信息
                 if ((cbCRB004.Checked || cbCRB063.Checked || cbCRB039.Checked || cbCRB040.Checked || cbCRB041.Checked || cbCRB042.Checked || cbCRB043.Checked || cbCRB044.Checked || txtQTCRB0.Text == "尖锐湿疣" || txtQTCRB0.Text == "生殖器疱疹" || txtQTCRB0.Text == "生殖道沙眼衣原体感染") && tabControl1.Tabs[1].Visible && SystemUtil.GetSystemParameter("ZS_XBBGFK", "N").ToLower() == "y")
                 {
@@ -1616,7 +1616,7 @@ namespace Medical.Resident.Infectious
                 // After a save, the card is marked submitted with SFTJ00 set to '1' and its status
                 // set to '1'. It is also linked to the patient's diagnosis row whose name matches
                 // txtDiagnoses.
-                int zyId = gsCRDJID == "-1" ? System.Convert.ToInt32(xddjid) : System.Convert.ToInt32(gsCRDJID);
+                int zyId = gsCRDJID == "-1" ? System.Convert.ToInt32(xddjid) : System.Convert.ToInt32(djid);
                 string czsj = string.Format(@"update CR_CRBDJ0 set SFTJ00='1',ZT0000='1' where DJID00={0}", zyId);
                 //更新BQ_BRZDXX
                 string upBqBrStr = @"update bq_brzdxx set CRDJID= :CRDJID where ZYID00= :ZYID00 and ZDMC00 = :ZDMC00 ";
