@@ -33,7 +33,7 @@ namespace Medical.Resident.Infectious
             // printed instead of xddjid itself.
             if (xddjid =="")
             {
-                if (cmbSelect.Visible && cmbSelect.Items.Count > 0)
+                if (cmbSelect.Visible && cmbSelect.Items.Count > 0 && cmbSelect.SelectedItem != null)
                     gsCRDJID = idValue[cmbSelect.SelectedItem.ToString()].ToString();
             }
             else
