@@ -20,6 +20,7 @@ using System.Threading;
 using System.Timers;
 using Fr3printf;
 using System.Xml.Schema;
+using System.Text.RegularExpressions;
 
 namespace Medical.Resident.Infectious
 {
@@ -172,6 +173,11 @@ namespace Medical.Resident.Infectious
             return value == null ? "" : value.Replace("'", "''");
         }
 
+        internal static bool DeptInList(string list, string deptId)
+        {
+            return Regex.IsMatch(list, @"(?<!\w)" + Regex.Escape(deptId) + @"(?!\w)");
+        }
+
         private void btnback_Click(object sender, EventArgs e)
         {
             try
@@ -179,9 +185,8 @@ namespace Medical.Resident.Infectious
                 //获取科室权限 N 全部科室都有权限
                 string k = SystemUtil.GetSystemParameter("ZS_CRBBGKSFZDSHKS", "N");
                 // "N" means every department may approve or return. Otherwise the parameter holds
-                // department ids, and a substring match against the current id decides. For
-                // example, id 12 also matches a list holding "112".
-                if (k != "N" && k.Contains(SystemUtil.CurrentDeptRight.DeptId.ToString()) == false)
+                // department ids, and the current id must appear there as a whole entry.
+                if (k != "N" && DeptInList(k, SystemUtil.CurrentDeptRight.DeptId.ToString()) == false)
                 {
                     MessageBox.Show("当前科室无退回权限");
                     return;
@@ -502,9 +507,9 @@ namespace Medical.Resident.Infectious
             {
                 //获取科室权限 N 全部科室都有权限
                 string k = SystemUtil.GetSystemParameter("ZS_CRBBGKSFZDSHKS", "N");
-                // Same department rule as the return button: "N" allows all, otherwise a substring
+                // Same department rule as the return button: "N" allows all, otherwise a whole-entry
                 // match on the department id.
-                if (k != "N" && k.Contains(SystemUtil.CurrentDeptRight.DeptId.ToString()) == false)
+                if (k != "N" && DeptInList(k, SystemUtil.CurrentDeptRight.DeptId.ToString()) == false)
                 {
                     MessageBox.Show("当前科室无审核权限");
                     return;
@@ -690,6 +695,7 @@ namespace Medical.Resident.Infectious
                             // value.
                             if (cah.CheckMessge.Contains("身份未认证") || cah.CheckMessge.Contains("认证已超时"))
                                 return cah.GetQcCode(userToken);
+                            return false;
                         }
 
                     }
@@ -796,6 +802,7 @@ namespace Medical.Resident.Infectious
                         {
                             if (!this.SendZsMsgToYwq(openid)) //二维码授权--49297
                             {
+                                timer.Stop();
                                 return false;
                             }
                             // Cancel means the user closed the QR form before scanning. ScQmSj
@@ -846,6 +853,8 @@ namespace Medical.Resident.Infectious
                 this.BeginInvoke(new EventHandler(
                 delegate
                 {
+                    try
+                    {
                     OutPutDataCA opdca = handler.SearchQdsjzt(uniqueId);
                     // rmsg "-5" or "-7" ends polling. The server's retinf text is shown, and the
                     // waiting dialog is closed as cancelled.
@@ -865,6 +874,11 @@ namespace Medical.Resident.Infectious
                         timer.Stop();
                         frmzs.Close();
                         return;
+                    }
+                    }
+                    catch (Exception iex)
+                    {
+                        LogHelper.Info(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " CA调用异常错误:" + iex.ToString());
                     }
                 }));
             }
@@ -893,9 +907,10 @@ namespace Medical.Resident.Infectious
                     timerSq.Start();
                     frmEWM.CloseTime = new FrmEWMSC.CloseTimeHandler(CloseTimeSq);
                     // ShowYwqSqEWM returning false aborts before the modal dialog is shown.
-                    // timerSq has already been started at this point.
+                    // timerSq is stopped again on that path.
                     if (!frmEWM.ShowYwqSqEWM())
                     {
+                        timerSq.Stop();
                         return false;
                     }
                     frmEWM.TopMost = true;
@@ -929,6 +944,8 @@ namespace Medical.Resident.Infectious
 
                     // Polls whether the QR authorisation has been granted. grantStep "1" stops
                     // both timers and closes the QR form with OK.
+                    try
+                    {
                     OutPutDataCA _opdca = this.ywqHandler.CrbSqQmCx(openid);//判断是否用过二维码签名
                     string _grantStep = Convert.ToString(_opdca.BeanMap["grantStep"]);
                     if (_grantStep == "1")
@@ -936,6 +953,12 @@ namespace Medical.Resident.Infectious
                         timerSq.Stop();
                         timer.Stop();
                         frmEWM.DialogResult = DialogResult.OK;
+                    }
+                    }
+                    catch (Exception iex)
+                    {
+                        timerSq.Stop();
+                        LogHelper.Info(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " CA调用异常错误:" + iex.ToString());
                     }
                 }));
             }
