@@ -106,7 +106,10 @@ namespace Medical.Resident.Infectious
 
 
                 this.txtHEJZXM.Text = dt.Rows[0]["LXRXM0"].ToString();
-                this.dateBRCSRQ.Value = DateTime.ParseExact(dt.Rows[0]["BRCSRQ"].ToString(), "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture);  //出生日期
+                if (dt.Rows[0]["BRCSRQ"].ToString().Trim() != "")
+                {
+                    this.dateBRCSRQ.Value = DateTime.ParseExact(dt.Rows[0]["BRCSRQ"].ToString().Trim(), "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture);  //出生日期
+                }
 
                 this.txtBRLXDH.Text = dt.Rows[0]["XZZDH0"].ToString();              //联系电话
 
