@@ -626,6 +626,7 @@ namespace Medical.Resident.Infectious
                                     }
                                     else if (checkValue.Text.Contains("：") && sValue[1].Contains("：") && checkValue.Text.Substring(0, checkValue.Text.IndexOf("：") + 1) == sValue[1].Substring(0, sValue[1].IndexOf("：") + 1))
                                     {
+                                        bool filled = false;
                                         foreach (Control ctrs in control.Controls)
                                         {
                                             if (ctrs is TextBoxX)
@@ -634,9 +635,12 @@ namespace Medical.Resident.Infectious
                                                 checkValue.Checked = true;
                                                 GetRadio(control, sValue[0]);
                                                 flag++;
+                                                filled = true;
                                                 break;
                                             }
                                         }
+                                        if (filled)
+                                            break;
                                     }
                                 }
                             }
