@@ -503,7 +503,7 @@ namespace Medical.Resident.Infectious
             try
             {
                 string back = SystemUtil.GetSystemParameter("ZS_CRBBGKSFZDSHKS", "N");
-                if (back != "N" && !back.Contains(SystemUtil.CurrentDeptRight.DeptId.ToString()))
+                if (back != "N" && !InfectionNew.DeptInList(back, SystemUtil.CurrentDeptRight.DeptId.ToString()))
                 {
                     MessageBox.Show("当前科室无退回权限");
                     return;
