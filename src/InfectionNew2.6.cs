@@ -564,13 +564,12 @@ namespace Medical.Resident.Infectious
         {
             try
             {
-                // With the default "N", any department may approve. Otherwise the value is tested
-                // with a substring Contains on the department id, so an id that appears inside a
-                // longer listed id also passes.
+                // With the default "N", any department may approve. Otherwise the current
+                // department id must stand in the value as a whole entry.
                 string gkys = SystemUtil.GetSystemParameter("ZS_CRBBGKSFZDSHKS", "N"); //取有审核权限的科室编号
                 if (gkys.Equals("N") == false)//不是N 则由审核权限
                 {
-                    if (!gkys.Contains(SystemUtil.CurrentDeptRight.DeptId.ToString()))//不在审核权限科室里面
+                    if (!InfectionNew.DeptInList(gkys, SystemUtil.CurrentDeptRight.DeptId.ToString()))//不在审核权限科室里面
                     {
                         MessageBox.Show("当前科室无审核权限");
                         return;
