@@ -223,7 +223,10 @@ namespace Medical.Resident.Infectious
                     chBBRXB02.Checked = true;
                 }
                 dateZDRQ01.Value = System.DateTime.ParseExact(dr["ZDRQ00"].ToString(), "yyyyMMdd", null);
-                dateTKRQ01.Value = System.DateTime.ParseExact(dr["TKRQ00"].ToString(), "yyyyMMdd", null);
+                if (dr["TKRQ00"].ToString() != "")
+                {
+                    dateTKRQ01.Value = System.DateTime.ParseExact(dr["TKRQ00"].ToString(), "yyyyMMdd", null);
+                }
 
                 EdtTKYS1.Text = EdtTKYS.Text;
 
