@@ -575,13 +575,13 @@ namespace Medical.Resident.Infectious
                     // Since a DateTime is never null, an unset date always overwrites the column.
                     if (value.GetType() == typeof(DateTime) && Convert.ToDateTime(value) == DateTime.MinValue)
                     {
-                        sbCol.Append((flag ? "" : ", ") + "\"" + p.Name + "\" = sysdate");
+                        sbCol.Append((flag ? "" : ", ") + "\"" + p.Name.ToUpper() + "\" = sysdate");
                     }
                     else
                     {
-                        // Column names are quoted in the property's own case here, so they must
-                        // match the stored column name exactly.
-                        sbCol.Append((flag ? "" : ", ") + "\"" + p.Name + "\" = :" + p.Name);
+                        // Column names are quoted in upper case, as in Insert, so they match
+                        // columns that were created unquoted.
+                        sbCol.Append((flag ? "" : ", ") + "\"" + p.Name.ToUpper() + "\" = :" + p.Name);
                         oracleParams.Add(new OracleParameter(":" + p.Name, value));
                     }
                     if (flag)
