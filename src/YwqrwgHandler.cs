@@ -211,8 +211,8 @@ namespace Medical.Resident.Infectious
                 Dictionary<string, string> canshu = new Dictionary<string, string>();
                 canshu.Add("originData", originData);
 
-                // HttpPost joins the dictionary as key=value pairs and writes them as ASCII. The
-                // values are not URL-encoded, so originData reaches the service exactly as passed.
+                // HttpPost joins the dictionary as key=value pairs and writes them as UTF-8. Keys
+                // and values are URL-encoded, so originData reaches the service exactly as passed.
                 string js = HttpPost(url, "", canshu, "application/x-www-form-urlencoded");
                 LogHelper.Info(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 返回:") + js);
 
@@ -890,15 +890,15 @@ namespace Medical.Resident.Infectious
                     foreach (var item in headerDic.Keys)
                     {
                         if (i > 0)
-                            builder.AppendFormat("&{0}={1}", item, headerDic[item]);
+                            builder.AppendFormat("&{0}={1}", WebUtility.UrlEncode(item), WebUtility.UrlEncode(headerDic[item]));
                         else
                         {
-                            builder.AppendFormat("{0}={1}", item, headerDic[item]);
+                            builder.AppendFormat("{0}={1}", WebUtility.UrlEncode(item), WebUtility.UrlEncode(headerDic[item]));
                             i++;
                         }
 
                     }
-                    byte[] data = Encoding.ASCII.GetBytes(builder.ToString());
+                    byte[] data = Encoding.UTF8.GetBytes(builder.ToString());
                     using (Stream stream = req.GetRequestStream())
                     {
                         stream.Write(data, 0, data.Length);
