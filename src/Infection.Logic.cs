@@ -342,7 +342,7 @@ namespace Medical.Resident.Infectious
             }
             cmbSelect.SelectedIndex = 0;
             idValue.TryGetValue(cmbSelect.SelectedItem.ToString(), out intDjid);
-            if (xddjid != "" || cbDZBG.Checked)
+            if (xddjid != "")
             {
                 intDjid = Convert.ToInt32(xddjid);
             }

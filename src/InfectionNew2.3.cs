@@ -502,7 +502,7 @@ namespace Medical.Resident.Infectious
             {
                 this.cmbSelect.SelectedIndex = 0;
                 idValue.TryGetValue(this.cmbSelect.SelectedItem.ToString(), out idSelect);
-                if (xddjid != "" || cbDZBG.Checked)
+                if (xddjid != "")
                 {
                     idSelect = Convert.ToInt32(xddjid);
                 }
