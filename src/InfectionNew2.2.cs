@@ -1425,7 +1425,7 @@ namespace Medical.Resident.Infectious
 		BoolToStr(this.cbCRB098.Checked);
 
                 Sql = @"update CR_CRBDJ0 set CRB001=" + tem +
-                    "  WHERE DJID00=" + this.gsCRDJID+"";
+                    "  WHERE DJID00=" + tempDjid;
                 this.crbdjFlag = OracleDataAccess.ExecuteNoneQuery(Sql.ToString());
                 if ((cbCRB004.Checked || cbCRB063.Checked || cbCRB039.Checked || cbCRB040.Checked
                    || cbCRB041.Checked || cbCRB042.Checked || cbCRB043.Checked || cbCRB044.Checked ||
