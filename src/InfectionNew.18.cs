@@ -619,6 +619,7 @@ namespace Medical.Resident.Infectious
                                     }
                                     else if (check.Text.Contains("：") && ddd[1].Contains("：") && check.Text.Substring(0, check.Text.IndexOf("：") + 1) == ddd[1].Substring(0, ddd[1].IndexOf("：") + 1))
                                     {
+                                        bool filled = false;
                                         foreach (Control coo in control.Controls)
                                         {
                                             if (coo is TextBoxX)
@@ -627,9 +628,12 @@ namespace Medical.Resident.Infectious
                                                 check.Checked = true;
                                                 GetRadio(control, ddd[0]);
                                                 flag++;
+                                                filled = true;
                                                 break;
                                             }
                                         }
+                                        if (filled)
+                                            break;
                                     }
                                 }
                             }
