@@ -536,7 +536,7 @@ namespace Medical.Resident.Infectious
                             dateZDRQ01.Value = System.DateTime.ParseExact(dr["ZDRQ00"].ToString(), "yyyyMMdd", null);
                         if (!string.IsNullOrEmpty(xbjyModel.SKRQ00))
                             dateTKRQ01.Value = System.DateTime.ParseExact(xbjyModel.SKRQ00.ToString(), "yyyyMMdd", null);
-                        else
+                        else if (dr["TKRQ00"].ToString() != "")
                             dateTKRQ01.Value = System.DateTime.ParseExact(dr["TKRQ00"].ToString(), "yyyyMMdd", null);
                     }
                 }
