@@ -205,7 +205,7 @@ namespace Medical.Resident.Infectious
             {
                 if (xddjid == "")
                 {
-                    if (cmbSelect.Visible && cmbSelect.Items.Count > 0)
+                    if (cmbSelect.Visible && cmbSelect.Items.Count > 0 && cmbSelect.SelectedItem != null)
                         gsCRDJID = idValue[cmbSelect.SelectedItem.ToString()].ToString();
                 }
                 else
