@@ -269,7 +269,7 @@ namespace Medical.Resident.Infectious
         private bool CanCheck()
         {
             string k = SystemUtil.GetSystemParameter("ZS_CRBBGKSFZDSHKS", "N");
-            return k == "N" || k.Contains(SystemUtil.CurrentDeptRight.DeptId.ToString());
+            return k == "N" || InfectionNew.DeptInList(k, SystemUtil.CurrentDeptRight.DeptId.ToString());
         }
 
         private void btnSH_Click(object sender, EventArgs e)
