@@ -301,6 +301,8 @@ namespace Medical.Resident.Infectious.Tests
             SystemUtil.SystemParameters["ZS_CRBBGKSFZDSHKS"] = "999";
             InfectionNew2 card = Open(() => new InfectionNew2(Zyid.ToString(), djid.ToString(), "鼠疫", ""));
             Assert.Equal(new[] { "当前科室无审核权限" }, Click(card, "btnSH"));
+            SystemUtil.SystemParameters["ZS_CRBBGKSFZDSHKS"] = "1011";
+            Assert.Equal(new[] { "当前科室无审核权限" }, Click(card, "btnSH"));
             Assert.Equal("1", Row("CR_CRBDJ0", "DJID00", djid)["ZT0000"]);
         }
 

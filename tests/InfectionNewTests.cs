@@ -325,6 +325,9 @@ namespace Medical.Resident.Infectious.Tests
             Parameter("ZS_CRBBGKSFZDSHKS", "999");
             Assert.Contains("当前科室无审核权限", Dialogs.Run(() => Ui.Click(f, "btnSH_Click")));
             Assert.Contains("当前科室无退回权限", Dialogs.Run(() => Ui.Click(f, "btnback_Click")));
+            Parameter("ZS_CRBBGKSFZDSHKS", "1011,999");
+            Assert.Contains("当前科室无审核权限", Dialogs.Run(() => Ui.Click(f, "btnSH_Click")));
+            Assert.Contains("当前科室无退回权限", Dialogs.Run(() => Ui.Click(f, "btnback_Click")));
             Parameter("ZS_CRBBGKSFZDSHKS", "101");
 
             Assert.Contains("成功退回！", Dialogs.Run(() => Ui.Click(f, "btnback_Click"), DialogResult.OK,

@@ -268,6 +268,8 @@ namespace Medical.Resident.Infectious.Tests
             Assert.True(C<DevComponents.DotNetBar.ButtonItem>(card, "btnSH").Enabled);
             Parameter("ZS_CRBBGKSFZDSHKS", "999");
             Assert.Contains("当前科室无审核权限", Dialogs.Run(() => Ui.Click(card, "btnSH_Click")));
+            Parameter("ZS_CRBBGKSFZDSHKS", "1011");
+            Assert.Contains("当前科室无审核权限", Dialogs.Run(() => Ui.Click(card, "btnSH_Click")));
             Parameter("ZS_CRBBGKSFZDSHKS", "N");
             Assert.Contains("审核成功！", Dialogs.Run(() => Ui.Click(card, "btnSH_Click")));
             DataRow row = Cards().Rows[0];
