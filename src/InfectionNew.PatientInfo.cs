@@ -10,7 +10,7 @@ namespace Medical.Resident.Infectious
 {
     /// <summary>
     /// Members InfectionNew calls but did not hold, written after the sibling InfectionNew2's own
-    /// versions (InfectionNew2.3.cs).
+    /// versions (InfectionNew2.PatientInfo.cs).
     /// </summary>
     public partial class InfectionNew : ResidentControl.ResidentControl
     {
