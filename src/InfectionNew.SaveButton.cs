@@ -1616,12 +1616,12 @@ namespace Medical.Resident.Infectious
                 // After a save, the card is marked submitted with SFTJ00 set to '1' and its status
                 // set to '1'. It is also linked to the patient's diagnosis row whose name matches
                 // txtDiagnoses.
-                int zyId = gsCRDJID == "-1" ? System.Convert.ToInt32(xddjid) : System.Convert.ToInt32(djid);
-                string czsj = string.Format(@"update CR_CRBDJ0 set SFTJ00='1',ZT0000='1' where DJID00={0}", zyId);
+                int submitDjid = gsCRDJID == "-1" ? System.Convert.ToInt32(xddjid) : System.Convert.ToInt32(djid);
+                string czsj = string.Format(@"update CR_CRBDJ0 set SFTJ00='1',ZT0000='1' where DJID00={0}", submitDjid);
                 //更新BQ_BRZDXX
                 string upBqBrStr = @"update bq_brzdxx set CRDJID= :CRDJID where ZYID00= :ZYID00 and ZDMC00 = :ZDMC00 ";
                 OracleParameter[] bqSql = new OracleParameter[] {   
-                                new OracleParameter(":CRDJID",zyId),
+                                new OracleParameter(":CRDJID",submitDjid),
                                 new OracleParameter(":ZYID00",gsCRZYID),
                                 new OracleParameter(":ZDMC00",txtDiagnoses.Text.Trim())
                             };
