@@ -318,9 +318,9 @@ namespace Medical.Resident.Infectious
         /// </summary>
         private void Savealert()
         {
-            string cerminalName = ClassInfectionCard.Get_CmtName();
+            string terminalName = ClassInfectionCard.Get_CmtName();
 
-            if (!string.IsNullOrEmpty(cerminalName.Trim()))
+            if (!string.IsNullOrEmpty(terminalName.Trim()))
             {
                 // The PanelEx of each tab is walked; SetValue handles nested Panels itself.
                 foreach (Control item in new Control[] { panelEx1, panelEx2 })
@@ -330,7 +330,7 @@ namespace Medical.Resident.Infectious
                         var temPanelEx = item as PanelEx;
                         foreach (Control t in temPanelEx.Controls)
                         {
-                            SetValue(t, cerminalName);
+                            SetValue(t, terminalName);
                         }
                     }
                 }
@@ -361,7 +361,7 @@ namespace Medical.Resident.Infectious
 
         #region 事件
         #region 动态设置项
-        void SetValue(Control c, string cerminalName)
+        void SetValue(Control c, string terminalName)
         {
             if (c is System.Windows.Forms.Panel)
             {
@@ -369,7 +369,7 @@ namespace Medical.Resident.Infectious
                 // Recurses so that checkboxes at any depth of Panel nesting are reset.
                 foreach (var tstr in temppPanel.Controls)
                 {
-                    SetValue(tstr as Control, cerminalName);
+                    SetValue(tstr as Control, terminalName);
                 }
 
             }
@@ -424,8 +424,8 @@ namespace Medical.Resident.Infectious
         {
             List<InfectionCard> List = new List<InfectionCard>();
             InfectionCard model;
-            string cerminalName = ClassInfectionCard.Get_CmtName();
-            if (!string.IsNullOrEmpty(cerminalName.Trim()))
+            string terminalName = ClassInfectionCard.Get_CmtName();
+            if (!string.IsNullOrEmpty(terminalName.Trim()))
             {
                 // Only checkboxes sitting directly in a Panel that is itself a direct child of
                 // panelEx1 or panelEx2 are collected; deeper nesting is not walked. If the terminal name is
@@ -443,7 +443,7 @@ namespace Medical.Resident.Infectious
                                 {
                                     model = new InfectionCard();
                                     model.ITEM_NAME = t.Text;
-                                    model.CREATE_DEP = cerminalName;
+                                    model.CREATE_DEP = terminalName;
                                     model.ITEM_CODE = ClassInfectionCardSetting.GetItemCode(model.ITEM_NAME);
                                     // These ids come from the visit stored by BinData. Without a
                                     // BinData call they are those of the ModelVisit created at
