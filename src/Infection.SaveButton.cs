@@ -512,6 +512,7 @@ namespace Medical.Resident.Infectious
                 string str = "";
                 string dz = EcbSheng.Text + EcbShi.Text + EcbXian.Text + EcbXiang.Text;
                 string aa0 = "0";
+                object updateDjid = null;
                 // The insert, the back-link on the original row and the diagnosis link are
                 // committed together. If any one fails, all three are rolled back.
                 if (IsNewAdd || isAddForDZBG)
@@ -610,9 +611,8 @@ namespace Medical.Resident.Infectious
                         TKYS00=:TKYS00,TKRQ00=:TKRQ00,JBMC00=:JBMC00,JCZCR0=:JCZCR0,BZ0000=:BZ0000,CZY000=:CZY000,CZRQ00=to_char(sysdate,'YYYYMMDD'),CZSJ00= TO_CHAR(SYSDATE,'HH24:MI:SS'),
                         ZDXXID=:ZDXXID,KPBH00=:KPBH00,KPLX00=:KPLX00,QTCRB0=:QTCRB0,DZJBMC=:DZJBMC,TKYY00=:TKYY00,DZC000=:DZC000,DZMPH0=:DZMPH0,CRBBGK=:CRBBGK,NLDW00=:NLDW00,ZDM000=:ZDM000,TKYSDH=:TKYSDH  ";
                     //如果存在订正记录则更新订正记录
-                    object updateDjid;
-                    // When the card has a linked correction row, the update goes to that row and
-                    // not to the selected one. A null or empty bglxid sends it to gsCRDJID.
+                    // When the card has a linked correction row, the update and the flag update go
+                    // to that row and not to the selected one. A null or empty bglxid sends them to gsCRDJID.
                     if (dtSelect.Rows.Count > 0 && dtSelect.Rows[0]["bglxid"] != null &&
                         dtSelect.Rows[0]["bglxid"].ToString() != "")
                     {
@@ -695,7 +695,7 @@ namespace Medical.Resident.Infectious
                     + ",CRB088=" + BoolToStr(cbCRB088.Checked) + ",CRB094=" + BoolToStr(cbCRB094.Checked) + ",CRB095=" + BoolToStr(cbCRB095.Checked) + ",CRB096="
                     + BoolToStr(cbCRB096.Checked) + ",CRB097=" + BoolToStr(cbCRB097.Checked) + ",CRB098=" + BoolToStr(cbCRB098.Checked)
                     + " WHERE DJID00=:DJID00";
-                crbdjFlag = OracleDataAccess.ExecuteNoneQuery(str1.ToString(), new OracleParameter[] { new OracleParameter(":DJID00", gsCRDJID) });
+                crbdjFlag = OracleDataAccess.ExecuteNoneQuery(str1.ToString(), new OracleParameter[] { new OracleParameter(":DJID00", updateDjid ?? gsCRDJID) });
 
                 #region 保存艾滋病附卡
                 string azbkz_azbfkzd = string.Empty;

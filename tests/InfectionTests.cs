@@ -200,6 +200,11 @@ namespace Medical.Resident.Infectious.Tests
             DataTable rows = Cards();
             Assert.Equal("2", rows.Rows[1]["CRBBGK"].ToString());
             Assert.Equal(rows.Rows[1]["DJID00"].ToString(), rows.Rows[0]["BGLXID"].ToString());
+            // Saved again in the same window, the correction row gets the new flag; the first report keeps its own.
+            C<CheckBoxX>(card, "cbCRB031").Checked = true;
+            Assert.Contains("保存成功！", Dialogs.Run(() => Ui.Click(card, "butSave_Click")));
+            rows = Cards();
+            Assert.Equal(new[] { "0", "-1" }, new[] { rows.Rows[0]["CRB031"].ToString(), rows.Rows[1]["CRB031"].ToString() });
 
             Control stored = Open(() => host.GetForm_Infection(Zyid, rows.Rows[1]["DJID00"].ToString(), "乙型病毒性肝炎", true));
             C<TextBoxX>(stored, "txtTKYSDH").Text = "333";
