@@ -64,7 +64,7 @@ namespace Medical.Resident.Infectious
             this.chbHJ21.CheckBoxPosition = DevComponents.DotNetBar.eCheckBoxPosition.Left;
             this.chbHJ21.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
             this.chbHJ21.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            this.chbHJ21.CheckValueChecked = "2";
+            this.chbHJ21.CheckValueChecked = "21";
             this.chbHJ21.Font = new System.Drawing.Font("宋体", 10F);
             this.chbHJ21.Location = new System.Drawing.Point(188, 4);
             this.chbHJ21.Name = "chbHJ21";
