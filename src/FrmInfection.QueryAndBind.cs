@@ -17,10 +17,10 @@ namespace Medical.Resident.Infectious
     {
         #region "控件"
 
-        private string gsCRZYID = string.Empty;
+        private string gsCRZYID = "-1";
         /// <summary>
-        /// "-1" is the registration id used by the first Select_bind call, before any grid row has
-        /// been clicked. A click replaces both ids.
+        /// "-1" is the inpatient and registration id used by the first Select_bind call, before any
+        /// grid row has been clicked. A click replaces both ids.
         /// </summary>
         private string gsCRDJID = "-1";
         private Hashtable returnDiagnoses = new Hashtable();
@@ -59,8 +59,8 @@ namespace Medical.Resident.Infectious
         }
         
         /// <summary>
-        /// Without an inpatient, gsCRZYID stays empty, so this path depends on the list filter not
-        /// adding the inpatient id.
+        /// Without an inpatient, gsCRZYID stays "-1", so the unchecked list shows no case until one
+        /// is picked from the department's list.
         /// </summary>
         public FrmInfection()
         {
@@ -428,18 +428,16 @@ namespace Medical.Resident.Infectious
         private void dateBRCSRQ_Click(object sender, EventArgs e)
         {
             TimeSpan res = SystemUtil.Now - dateBRCSRQ.Value;
-            // Plain calendar-year difference with no check on whether this year's birthday has
-            // passed, so a child born late in the previous year already shows 1.
-            int year = SystemUtil.Now.Year - dateBRCSRQ.Value.Year;
+            // Whole years from the day count, at 12 months of 30.4375 days (365.25 / 12) each.
+            int year = Convert.ToInt32(Math.Floor(res.Days / 30.4375 / 12));
 
-            // 30.4375 is 365.25 / 12, the average month length. Example: 500 days gives 500 /
-            // 30.4375 = 16.43, which mod 12 is 4.43 and shows as 4. A remainder of 11.5 or more
-            // rounds to 12, as with 351 days, which gives 11.53.
+            // Example: 500 days gives 500 / 30.4375 = 16.43, which mod 12 is 4.43 and shows as 4.
+            // The remainder is floored, so 351 days, which gives 11.53, shows 0 years 11 months.
             double month = res.Days / 30.4375 % 12;
 
             txtAge.Text = year.ToString();
            
-            txtAgeDay.Text = Math.Round(month).ToString();
+            txtAgeDay.Text = Math.Floor(month).ToString();
         }
 
         /// <summary>

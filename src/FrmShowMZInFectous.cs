@@ -234,7 +234,7 @@ namespace Medical.Resident.Infectious
                     //剩余月份
                     double month = (ts.Days / 30.4375) % 12;
                     txtAge.Text = ages.ToString();
-                    txtAgeDay.Text = Math.Round(month).ToString();
+                    txtAgeDay.Text = Math.Floor(month).ToString();
                     cmbJCZCR0.Text = GetConvertValue(dt.Rows[0]["JCZCR0"].ToString());
                     txtDZJBMC.Text = dt.Rows[0]["DZJBMC"].ToString();
                     dateTKRQ00.Value = CommonHandler.GetDateTime(dt.Rows[0]["tkrq00"].ToString(), "00:00:00");

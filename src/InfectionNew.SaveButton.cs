@@ -1139,6 +1139,7 @@ namespace Medical.Resident.Infectious
                 }
                 else
                 {
+                    idValueRef = Convert.ToInt32(gsCRDJID);
                     string selectStrDD = "select bglxid,ZT0000 from  CR_CRBDJ0  where djid00=" + gsCRDJID;
                     dtIdd = OracleDataAccess.ExecuteDataSet(selectStrDD).Tables[0];
                 }

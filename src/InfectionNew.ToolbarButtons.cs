@@ -533,6 +533,7 @@ namespace Medical.Resident.Infectious
             }
             catch (Exception ex)
             {
+                OracleDataAccess.Rollback();
                 MessageBox.Show(ex.Message, this.Name, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

@@ -1150,6 +1150,7 @@ namespace Medical.Resident.Infectious
                 } // 如果为空，djid00是当前界面的传染病djid
                 else
                 {
+                    intSelected = Convert.ToInt32(gsCRDJID);
                     string sql = "select bglxid,ZT0000 from  CR_CRBDJ0  where djid00=" + gsCRDJID;
                     dsKplx00 = OracleDataAccess.ExecuteDataSet(sql).Tables[0];
                 }

@@ -76,8 +76,10 @@ namespace Medical.Resident.Infectious.Tests
         [Fact]
         public void ShowCard_ShowsTheStoredCard()
         {
+            Db.Exec("update YS_CRBDJ0 set BRCSRQ=:B where DJID00 = 990301", new OracleParameter(":B", DateTime.Now.AddDays(-351).ToString("yyyyMMdd")));
             using (var form = Ui.Loaded(new FrmShowMZInFectous("990301")))
             {
+                Assert.Equal(new[] { "0", "11" }, new[] { Ui.Get<Control>(form, "txtAge").Text, Ui.Get<Control>(form, "txtAgeDay").Text });
                 Assert.Equal("K990301", Ui.Get<Control>(form, "txtKPBH00").Text);
                 Assert.Equal("门诊测试", Ui.Get<Control>(form, "txtHZXM00").Text);
                 Assert.Equal("测试门诊科", Ui.Get<Control>(form, "txtKeiShi").Text);

@@ -86,7 +86,18 @@ namespace Medical.Resident.Infectious.Tests
             again.ParentForm.Close();
             var third = Reopen();
             Assert.Equal("尖锐湿疣", Ui.Get<Control>(third, "txtQTCRB0").Text);
+            Ui.Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(third, "dateBRCSRQ").Value = DateTime.Now.AddDays(-360);
+            Ui.Click(third, "dateBRCSRQ_Click");
+            Assert.Equal(new[] { "0", "11" }, new[] { Ui.Get<TextBoxX>(third, "txtAge").Text, Ui.Get<TextBoxX>(third, "txtAgeDay").Text });
             third.ParentForm.Close();
+        }
+
+        [Fact]
+        public void WithoutAnInpatient_OpensWithNoCaseListed()
+        {
+            var form = Ui.Loaded(new FrmInfection());
+            Assert.Equal(0, Ui.Get<DataGridView>(form, "dg_CRBRXXView").Rows.Count);
+            form.ParentForm.Close();
         }
 
         [Fact]

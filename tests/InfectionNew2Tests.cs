@@ -397,6 +397,14 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal("2", cards.Rows[1]["KPLX00"]);
             Assert.Equal("2号", cards.Rows[1]["DZMPH0"]);
             Assert.Equal(cards.Rows[1]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
+
+            int reopened = StoredCard();
+            card = Open(() => new Infectious().GetForm_Infection(Zyid.ToString(), reopened.ToString(), "鼠疫", true));
+            F<CheckBoxX>(card, "cbDZBG").Checked = true;
+            Saved(Click(card, "butSave"));
+            cards = Cards();
+            Assert.Equal(4, cards.Rows.Count);
+            Assert.Equal(cards.Rows[3]["DJID00"].ToString(), cards.Rows[2]["BGLXID"].ToString());
         }
 
         [Fact]

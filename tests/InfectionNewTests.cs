@@ -423,6 +423,14 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal(3, cards.Rows.Count);
             Assert.Equal(cards.Rows[2]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
             Assert.Equal("2", cards.Rows[2]["KPLX00"].ToString());
+
+            string reopened = StoreCard("0", "0");
+            f = Open(() => new InfectionNew(Zyid.ToString(), reopened, "伤寒"));
+            F<CheckBoxX>(f, "cbDZBG").Checked = true;
+            F<Control>(f, "EdtTKYS").Text = "张医生";
+            Assert.Empty(Save(f));
+            cards = Cards();
+            Assert.Equal(cards.Rows[4]["DJID00"].ToString(), cards.Rows[3]["BGLXID"].ToString());
         }
 
         [Fact]
