@@ -399,8 +399,9 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal(cards.Rows[1]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
 
             int reopened = StoredCard();
+            Db.Exec("update CR_CRBDJ0 set KPLX00='2' where DJID00=:D", new OracleParameter(":D", reopened));
             card = Open(() => new Infectious().GetForm_Infection(Zyid.ToString(), reopened.ToString(), "鼠疫", true));
-            F<CheckBoxX>(card, "cbDZBG").Checked = true;
+            Assert.True(F<CheckBoxX>(card, "cbDZBG").Checked);
             Saved(Click(card, "butSave"));
             cards = Cards();
             Assert.Equal(4, cards.Rows.Count);

@@ -424,9 +424,8 @@ namespace Medical.Resident.Infectious.Tests
             Assert.Equal(cards.Rows[2]["DJID00"].ToString(), cards.Rows[0]["BGLXID"].ToString());
             Assert.Equal("2", cards.Rows[2]["KPLX00"].ToString());
 
-            string reopened = StoreCard("0", "0");
+            string reopened = StoreCard("0", "0", "2");
             f = Open(() => new InfectionNew(Zyid.ToString(), reopened, "伤寒"));
-            F<CheckBoxX>(f, "cbDZBG").Checked = true;
             F<Control>(f, "EdtTKYS").Text = "张医生";
             Assert.Empty(Save(f));
             cards = Cards();
